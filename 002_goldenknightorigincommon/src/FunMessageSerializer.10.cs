@@ -22,7 +22,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (instance.SuidSpecified)
         {
             uint val = instance.Suid;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         // A null NowPos is omitted entirely; there is no separate Specified flag for the nested
@@ -101,31 +101,31 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (instance.Slot1_ItemIdSpecified)
         {
             uint val = instance.Slot1_ItemId;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.Slot2_ItemIdSpecified)
         {
             uint val = instance.Slot2_ItemId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.Slot3_ItemIdSpecified)
         {
             uint val = instance.Slot3_ItemId;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.Slot4_ItemIdSpecified)
         {
             uint val = instance.Slot4_ItemId;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.Slot5_ItemIdSpecified)
         {
             uint val = instance.Slot5_ItemId;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -187,7 +187,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (instance.SuidSpecified)
         {
             uint val = instance.Suid;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         // The text is written only when it is both flagged and non-null, so a flagged null string
@@ -275,13 +275,13 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (instance.StageTypeSpecified)
         {
             uint val = instance.StageType;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.StageChannelSpecified)
         {
             uint val = instance.StageChannel;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -412,7 +412,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (instance.StageTypeSpecified)
         {
             uint val = instance.StageType;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -531,7 +531,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (instance.UseCashSpecified)
         {
             bool val = instance.UseCash;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -598,13 +598,13 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (instance.SuidSpecified)
         {
             uint val = instance.Suid;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.RegenHpSpecified)
         {
             uint val = instance.RegenHp;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);

@@ -24,13 +24,13 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
             uint makingTableId = message.MakingTableId;
             // Field 1 as a varint gives the one-byte key 0x08. The value then takes 1 to 5 bytes:
             // 1 takes one byte, and 300 takes two (0xAC 0x02).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(makingTableId, writer);
         }
         if (message.MakingCountSpecified)
         {
             uint makingCount = message.MakingCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(makingCount, writer);
         }
         if (message.UseCashSpecified)
@@ -38,7 +38,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
             bool useCash = message.UseCash;
             // Field numbers belong to each message, so UseCash is field 3 here but field 1 in
             // ReqRevival.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // A bool goes out as a one-byte varint, 0 or 1.
             global::ProtoBuf.ProtoWriter.WriteBoolean(useCash, writer);
         }
@@ -228,13 +228,13 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (message.AccountGsnSpecified)
         {
             uint accountGsn = message.AccountGsn;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(accountGsn, writer);
         }
         if (message.GuildGsnSpecified)
         {
             uint guildGsn = message.GuildGsn;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(guildGsn, writer);
         }
         if (message.GuildNameSpecified)
@@ -426,7 +426,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (message.SuidSpecified)
         {
             uint suid = message.Suid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(suid, writer);
         }
         global::goldenknightorigin_common.PositionData positionData = message.infoPositionData;
@@ -541,19 +541,19 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (message.TargetSuidSpecified)
         {
             uint targetSuid = message.TargetSuid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(targetSuid, writer);
         }
         if (message.BuffIdSpecified)
         {
             uint buffId = message.BuffId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(buffId, writer);
         }
         if (message.BuffTypeSpecified)
         {
             uint buffType = message.BuffType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(buffType, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -628,7 +628,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (message.UseCashSpecified)
         {
             bool useCash = message.UseCash;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(useCash, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -720,7 +720,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
             List<uint> items = (global::System.Collections.Generic.List<uint>)selectUnitIds;
             foreach (uint unitId in items)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(unitId, writer);
             }
         }
@@ -765,7 +765,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // HasSubValue stays true until the packed block's byte length is used
                             // up, so an empty block adds nothing.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 selectUnitIds.Add(reader.ReadUInt32());
                             // EndSubItem must close the packed block so the outer loop resumes at
                             // the next field rather than inside it.
@@ -863,7 +863,7 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         if (message.StoreIdSpecified)
         {
             uint storeId = message.StoreId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(storeId, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);

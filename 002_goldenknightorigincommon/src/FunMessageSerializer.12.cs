@@ -75,22 +75,22 @@ public sealed partial class FunMessageSerializer : TypeModel
         {
             // The header is (field << 3) | wire type, so field 1 as Varint is the byte 0x08. A
             // CasterSuid of 300 then follows as the two bytes 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CasterSuid, dest);
         }
         if (instance.TargetSuidSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.TargetSuid, dest);
         }
         if (instance.DamageSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Damage, dest);
         }
         if (instance.isCriSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             // Booleans travel as a one-byte varint, 0 or 1.
             ProtoBuf.ProtoWriter.WriteBoolean(instance.isCri, dest);
         }
@@ -171,7 +171,7 @@ public sealed partial class FunMessageSerializer : TypeModel
         }
         if (instance.StoreIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.StoreId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -226,17 +226,17 @@ public sealed partial class FunMessageSerializer : TypeModel
         }
         if (instance.CasterSuidSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CasterSuid, dest);
         }
         if (instance.TargetSuidSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.TargetSuid, dest);
         }
         if (instance.BuffIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.BuffId, dest);
         }
         if (instance.BuffValueSpecified)
@@ -250,7 +250,7 @@ public sealed partial class FunMessageSerializer : TypeModel
         }
         if (instance.SuccessSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(instance.Success, dest);
         }
         if (instance.BuffMsgSpecified)
@@ -268,29 +268,29 @@ public sealed partial class FunMessageSerializer : TypeModel
         }
         if (instance.UnitIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.UnitId, dest);
         }
         if (instance.SkillIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.SkillId, dest);
         }
         if (instance.NotiIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.NotiId, dest);
         }
         if (instance.BuffTypeSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             // Headers stay one byte up to field 15. Field 10 as Varint is 0x50, and field 11 is
             // 0x58.
             ProtoBuf.ProtoWriter.WriteUInt32(instance.BuffType, dest);
         }
         if (instance.BuffTimeSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.BuffTime, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -437,12 +437,12 @@ public sealed partial class FunMessageSerializer : TypeModel
         }
         if (instance.ItemIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.ItemId, dest);
         }
         if (instance.QuickSlotSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.QuickSlot, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -505,12 +505,12 @@ public sealed partial class FunMessageSerializer : TypeModel
         }
         if (instance.CasterSuidSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CasterSuid, dest);
         }
         if (instance.SkillRangeSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.SkillRange, dest);
         }
         // A null list writes nothing, and so does an empty one. On the wire, the two cannot be
@@ -705,27 +705,27 @@ public sealed partial class FunMessageSerializer : TypeModel
         // flag is unset are left out rather than written as 0.
         if (instance.Slot1_ItemIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Slot1_ItemId, dest);
         }
         if (instance.Slot2_ItemIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Slot2_ItemId, dest);
         }
         if (instance.Slot3_ItemIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Slot3_ItemId, dest);
         }
         if (instance.Slot4_ItemIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Slot4_ItemId, dest);
         }
         if (instance.Slot5_ItemIdSpecified)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Slot5_ItemId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -1,5 +1,1443 @@
 public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel
 {
+	static void Write(goldenknightorigin_messages.ResEnterStage obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResEnterStage resEnterStage = obj;
+		if (resEnterStage.GetType() != typeof(goldenknightorigin_messages.ResEnterStage))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResEnterStage), resEnterStage.GetType());
+		}
+		if (resEnterStage.EnterUserCountSpecified)
+		{
+			uint enterUserCount = resEnterStage.EnterUserCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(enterUserCount, writer);
+		}
+		if (resEnterStage.StageChannelSpecified)
+		{
+			uint stageChannel = resEnterStage.StageChannel;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(stageChannel, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resEnterStage, writer);
+	}
+
+	private static goldenknightorigin_messages.ResEnterStage Read(goldenknightorigin_messages.ResEnterStage obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResEnterStage resEnterStage = new goldenknightorigin_messages.ResEnterStage();
+					ProtoBuf.ProtoReader.NoteObject(resEnterStage, reader);
+					obj = resEnterStage;
+				}
+				uint enterUserCount = reader.ReadUInt32();
+				obj.EnterUserCount = enterUserCount;
+				obj.EnterUserCountSpecified = true;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResEnterStage resEnterStage2 = new goldenknightorigin_messages.ResEnterStage();
+					ProtoBuf.ProtoReader.NoteObject(resEnterStage2, reader);
+					obj = resEnterStage2;
+				}
+				uint stageChannel = reader.ReadUInt32();
+				obj.StageChannel = stageChannel;
+				obj.StageChannelSpecified = true;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResEnterStage resEnterStage3 = new goldenknightorigin_messages.ResEnterStage();
+					ProtoBuf.ProtoReader.NoteObject(resEnterStage3, reader);
+					obj = resEnterStage3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResEnterStage resEnterStage4 = new goldenknightorigin_messages.ResEnterStage();
+			ProtoBuf.ProtoReader.NoteObject(resEnterStage4, reader);
+			obj = resEnterStage4;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResEnterTogetherGacha obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResEnterTogetherGacha resEnterTogetherGacha = obj;
+		if (resEnterTogetherGacha.GetType() != typeof(goldenknightorigin_messages.ResEnterTogetherGacha))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResEnterTogetherGacha), resEnterTogetherGacha.GetType());
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.TogetherGachaInfo> listTogetherGachaInfo = resEnterTogetherGacha.listTogetherGachaInfo;
+		if (listTogetherGachaInfo != null)
+		{
+			foreach (goldenknightorigin_common.TogetherGachaInfo item in listTogetherGachaInfo)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+		}
+		if (resEnterTogetherGacha.TotalGoldSpecified)
+		{
+			uint totalGold = resEnterTogetherGacha.TotalGold;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(totalGold, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resEnterTogetherGacha, writer);
+	}
+
+	private static goldenknightorigin_messages.ResEnterTogetherGacha Read(goldenknightorigin_messages.ResEnterTogetherGacha obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResEnterTogetherGacha resEnterTogetherGacha = new goldenknightorigin_messages.ResEnterTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resEnterTogetherGacha, reader);
+					obj = resEnterTogetherGacha;
+				}
+				System.Collections.Generic.List<goldenknightorigin_common.TogetherGachaInfo> list = obj.listTogetherGachaInfo;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					goldenknightorigin_common.TogetherGachaInfo item = Read((goldenknightorigin_common.TogetherGachaInfo)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResEnterTogetherGacha resEnterTogetherGacha2 = new goldenknightorigin_messages.ResEnterTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resEnterTogetherGacha2, reader);
+					obj = resEnterTogetherGacha2;
+				}
+				uint totalGold = reader.ReadUInt32();
+				obj.TotalGold = totalGold;
+				obj.TotalGoldSpecified = true;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResEnterTogetherGacha resEnterTogetherGacha3 = new goldenknightorigin_messages.ResEnterTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resEnterTogetherGacha3, reader);
+					obj = resEnterTogetherGacha3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResEnterTogetherGacha resEnterTogetherGacha4 = new goldenknightorigin_messages.ResEnterTogetherGacha();
+			ProtoBuf.ProtoReader.NoteObject(resEnterTogetherGacha4, reader);
+			obj = resEnterTogetherGacha4;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResError obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResError resError = obj;
+		if (resError.GetType() != typeof(goldenknightorigin_messages.ResError))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResError), resError.GetType());
+		}
+		if (resError.CodeSpecified)
+		{
+			int code = resError.Code;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(code, writer);
+		}
+		if (resError.MsgSpecified)
+		{
+			string msg = resError.Msg;
+			if (msg != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(msg, writer);
+			}
+		}
+		if (resError.PacketNameSpecified)
+		{
+			string packetName = resError.PacketName;
+			if (packetName != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(packetName, writer);
+			}
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resError, writer);
+	}
+
+	private static goldenknightorigin_messages.ResError Read(goldenknightorigin_messages.ResError obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResError resError = new goldenknightorigin_messages.ResError();
+					ProtoBuf.ProtoReader.NoteObject(resError, reader);
+					obj = resError;
+				}
+				int code = reader.ReadInt32();
+				obj.Code = code;
+				obj.CodeSpecified = true;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResError resError2 = new goldenknightorigin_messages.ResError();
+					ProtoBuf.ProtoReader.NoteObject(resError2, reader);
+					obj = resError2;
+				}
+				string msg = reader.ReadString();
+				obj.Msg = msg;
+				obj.MsgSpecified = true;
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResError resError3 = new goldenknightorigin_messages.ResError();
+					ProtoBuf.ProtoReader.NoteObject(resError3, reader);
+					obj = resError3;
+				}
+				string packetName = reader.ReadString();
+				obj.PacketName = packetName;
+				obj.PacketNameSpecified = true;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResError resError4 = new goldenknightorigin_messages.ResError();
+					ProtoBuf.ProtoReader.NoteObject(resError4, reader);
+					obj = resError4;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResError resError5 = new goldenknightorigin_messages.ResError();
+			ProtoBuf.ProtoReader.NoteObject(resError5, reader);
+			obj = resError5;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResExitServer obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResExitServer resExitServer = obj;
+		if (resExitServer.GetType() != typeof(goldenknightorigin_messages.ResExitServer))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResExitServer), resExitServer.GetType());
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resExitServer, writer);
+	}
+
+	private static goldenknightorigin_messages.ResExitServer Read(goldenknightorigin_messages.ResExitServer obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResExitServer resExitServer = new goldenknightorigin_messages.ResExitServer();
+					ProtoBuf.ProtoReader.NoteObject(resExitServer, reader);
+					obj = resExitServer;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResExitServer resExitServer = new goldenknightorigin_messages.ResExitServer();
+			ProtoBuf.ProtoReader.NoteObject(resExitServer, reader);
+			obj = resExitServer;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResExitTogetherGacha obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResExitTogetherGacha resExitTogetherGacha = obj;
+		if (resExitTogetherGacha.GetType() != typeof(goldenknightorigin_messages.ResExitTogetherGacha))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResExitTogetherGacha), resExitTogetherGacha.GetType());
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resExitTogetherGacha, writer);
+	}
+
+	private static goldenknightorigin_messages.ResExitTogetherGacha Read(goldenknightorigin_messages.ResExitTogetherGacha obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResExitTogetherGacha resExitTogetherGacha = new goldenknightorigin_messages.ResExitTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resExitTogetherGacha, reader);
+					obj = resExitTogetherGacha;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResExitTogetherGacha resExitTogetherGacha = new goldenknightorigin_messages.ResExitTogetherGacha();
+			ProtoBuf.ProtoReader.NoteObject(resExitTogetherGacha, reader);
+			obj = resExitTogetherGacha;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResGetChannel obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResGetChannel resGetChannel = obj;
+		if (resGetChannel.GetType() != typeof(goldenknightorigin_messages.ResGetChannel))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResGetChannel), resGetChannel.GetType());
+		}
+		goldenknightorigin_common.StageChannelData infoStageChannelData = resGetChannel.infoStageChannelData;
+		if (infoStageChannelData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(infoStageChannelData, writer);
+			Write(infoStageChannelData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resGetChannel, writer);
+	}
+
+	private static goldenknightorigin_messages.ResGetChannel Read(goldenknightorigin_messages.ResGetChannel obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetChannel resGetChannel = new goldenknightorigin_messages.ResGetChannel();
+					ProtoBuf.ProtoReader.NoteObject(resGetChannel, reader);
+					obj = resGetChannel;
+				}
+				goldenknightorigin_common.StageChannelData infoStageChannelData = obj.infoStageChannelData;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				goldenknightorigin_common.StageChannelData infoStageChannelData2 = Read(infoStageChannelData, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (infoStageChannelData2 != null)
+				{
+					obj.infoStageChannelData = infoStageChannelData2;
+				}
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetChannel resGetChannel2 = new goldenknightorigin_messages.ResGetChannel();
+					ProtoBuf.ProtoReader.NoteObject(resGetChannel2, reader);
+					obj = resGetChannel2;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResGetChannel resGetChannel3 = new goldenknightorigin_messages.ResGetChannel();
+			ProtoBuf.ProtoReader.NoteObject(resGetChannel3, reader);
+			obj = resGetChannel3;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResGetGuildTowerRanking obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResGetGuildTowerRanking resGetGuildTowerRanking = obj;
+		if (resGetGuildTowerRanking.GetType() != typeof(goldenknightorigin_messages.ResGetGuildTowerRanking))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResGetGuildTowerRanking), resGetGuildTowerRanking.GetType());
+		}
+		goldenknightorigin_common.GuildTowerRankingInfo myRankingData = resGetGuildTowerRanking.MyRankingData;
+		if (myRankingData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(myRankingData, writer);
+			Write(myRankingData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+		}
+		if (resGetGuildTowerRanking.MyRankingSpecified)
+		{
+			uint myRanking = resGetGuildTowerRanking.MyRanking;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(myRanking, writer);
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.GuildTowerFloorRankingInfo> listGuildTowerFloorRankingInfo = resGetGuildTowerRanking.listGuildTowerFloorRankingInfo;
+		if (listGuildTowerFloorRankingInfo != null)
+		{
+			foreach (goldenknightorigin_common.GuildTowerFloorRankingInfo item in listGuildTowerFloorRankingInfo)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				}
+			}
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resGetGuildTowerRanking, writer);
+	}
+
+	private static goldenknightorigin_messages.ResGetGuildTowerRanking Read(goldenknightorigin_messages.ResGetGuildTowerRanking obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetGuildTowerRanking resGetGuildTowerRanking = new goldenknightorigin_messages.ResGetGuildTowerRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetGuildTowerRanking, reader);
+					obj = resGetGuildTowerRanking;
+				}
+				goldenknightorigin_common.GuildTowerRankingInfo myRankingData = obj.MyRankingData;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				goldenknightorigin_common.GuildTowerRankingInfo myRankingData2 = Read(myRankingData, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (myRankingData2 != null)
+				{
+					obj.MyRankingData = myRankingData2;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetGuildTowerRanking resGetGuildTowerRanking2 = new goldenknightorigin_messages.ResGetGuildTowerRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetGuildTowerRanking2, reader);
+					obj = resGetGuildTowerRanking2;
+				}
+				uint myRanking = reader.ReadUInt32();
+				obj.MyRanking = myRanking;
+				obj.MyRankingSpecified = true;
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetGuildTowerRanking resGetGuildTowerRanking3 = new goldenknightorigin_messages.ResGetGuildTowerRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetGuildTowerRanking3, reader);
+					obj = resGetGuildTowerRanking3;
+				}
+				System.Collections.Generic.List<goldenknightorigin_common.GuildTowerFloorRankingInfo> list = obj.listGuildTowerFloorRankingInfo;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					goldenknightorigin_common.GuildTowerFloorRankingInfo item = Read((goldenknightorigin_common.GuildTowerFloorRankingInfo)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetGuildTowerRanking resGetGuildTowerRanking4 = new goldenknightorigin_messages.ResGetGuildTowerRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetGuildTowerRanking4, reader);
+					obj = resGetGuildTowerRanking4;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResGetGuildTowerRanking resGetGuildTowerRanking5 = new goldenknightorigin_messages.ResGetGuildTowerRanking();
+			ProtoBuf.ProtoReader.NoteObject(resGetGuildTowerRanking5, reader);
+			obj = resGetGuildTowerRanking5;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResGetRewardFieldReward obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResGetRewardFieldReward resGetRewardFieldReward = obj;
+		if (resGetRewardFieldReward.GetType() != typeof(goldenknightorigin_messages.ResGetRewardFieldReward))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResGetRewardFieldReward), resGetRewardFieldReward.GetType());
+		}
+		goldenknightorigin_common.RewardFieldRewardData infoRewardFieldRewardData = resGetRewardFieldReward.infoRewardFieldRewardData;
+		if (infoRewardFieldRewardData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(infoRewardFieldRewardData, writer);
+			Write(infoRewardFieldRewardData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resGetRewardFieldReward, writer);
+	}
+
+	private static goldenknightorigin_messages.ResGetRewardFieldReward Read(goldenknightorigin_messages.ResGetRewardFieldReward obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetRewardFieldReward resGetRewardFieldReward = new goldenknightorigin_messages.ResGetRewardFieldReward();
+					ProtoBuf.ProtoReader.NoteObject(resGetRewardFieldReward, reader);
+					obj = resGetRewardFieldReward;
+				}
+				goldenknightorigin_common.RewardFieldRewardData infoRewardFieldRewardData = obj.infoRewardFieldRewardData;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				goldenknightorigin_common.RewardFieldRewardData infoRewardFieldRewardData2 = Read(infoRewardFieldRewardData, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (infoRewardFieldRewardData2 != null)
+				{
+					obj.infoRewardFieldRewardData = infoRewardFieldRewardData2;
+				}
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetRewardFieldReward resGetRewardFieldReward2 = new goldenknightorigin_messages.ResGetRewardFieldReward();
+					ProtoBuf.ProtoReader.NoteObject(resGetRewardFieldReward2, reader);
+					obj = resGetRewardFieldReward2;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResGetRewardFieldReward resGetRewardFieldReward3 = new goldenknightorigin_messages.ResGetRewardFieldReward();
+			ProtoBuf.ProtoReader.NoteObject(resGetRewardFieldReward3, reader);
+			obj = resGetRewardFieldReward3;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResGetSelectUnitGacha obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha = obj;
+		if (resGetSelectUnitGacha.GetType() != typeof(goldenknightorigin_messages.ResGetSelectUnitGacha))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResGetSelectUnitGacha), resGetSelectUnitGacha.GetType());
+		}
+		if (resGetSelectUnitGacha.SelectUnitIdSpecified)
+		{
+			uint selectUnitId = resGetSelectUnitGacha.SelectUnitId;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(selectUnitId, writer);
+		}
+		goldenknightorigin_common.SelectUnitGachaData infoSelectUnitGachaData = resGetSelectUnitGacha.infoSelectUnitGachaData;
+		if (infoSelectUnitGachaData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(infoSelectUnitGachaData, writer);
+			Write(infoSelectUnitGachaData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+		}
+		if (resGetSelectUnitGacha.AddUnitGsnSpecified)
+		{
+			uint addUnitGsn = resGetSelectUnitGacha.AddUnitGsn;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(addUnitGsn, writer);
+		}
+		if (resGetSelectUnitGacha.AddUnitIdSpecified)
+		{
+			uint addUnitId = resGetSelectUnitGacha.AddUnitId;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(addUnitId, writer);
+		}
+		if (resGetSelectUnitGacha.AddUnitGradeSpecified)
+		{
+			uint addUnitGrade = resGetSelectUnitGacha.AddUnitGrade;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(addUnitGrade, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resGetSelectUnitGacha, writer);
+	}
+
+	private static goldenknightorigin_messages.ResGetSelectUnitGacha Read(goldenknightorigin_messages.ResGetSelectUnitGacha obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha = new goldenknightorigin_messages.ResGetSelectUnitGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetSelectUnitGacha, reader);
+					obj = resGetSelectUnitGacha;
+				}
+				uint selectUnitId = reader.ReadUInt32();
+				obj.SelectUnitId = selectUnitId;
+				obj.SelectUnitIdSpecified = true;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha2 = new goldenknightorigin_messages.ResGetSelectUnitGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetSelectUnitGacha2, reader);
+					obj = resGetSelectUnitGacha2;
+				}
+				goldenknightorigin_common.SelectUnitGachaData infoSelectUnitGachaData = obj.infoSelectUnitGachaData;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				goldenknightorigin_common.SelectUnitGachaData infoSelectUnitGachaData2 = Read(infoSelectUnitGachaData, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (infoSelectUnitGachaData2 != null)
+				{
+					obj.infoSelectUnitGachaData = infoSelectUnitGachaData2;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha3 = new goldenknightorigin_messages.ResGetSelectUnitGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetSelectUnitGacha3, reader);
+					obj = resGetSelectUnitGacha3;
+				}
+				uint addUnitGsn = reader.ReadUInt32();
+				obj.AddUnitGsn = addUnitGsn;
+				obj.AddUnitGsnSpecified = true;
+				break;
+			}
+			case 4:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha4 = new goldenknightorigin_messages.ResGetSelectUnitGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetSelectUnitGacha4, reader);
+					obj = resGetSelectUnitGacha4;
+				}
+				uint addUnitId = reader.ReadUInt32();
+				obj.AddUnitId = addUnitId;
+				obj.AddUnitIdSpecified = true;
+				break;
+			}
+			case 5:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha5 = new goldenknightorigin_messages.ResGetSelectUnitGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetSelectUnitGacha5, reader);
+					obj = resGetSelectUnitGacha5;
+				}
+				uint addUnitGrade = reader.ReadUInt32();
+				obj.AddUnitGrade = addUnitGrade;
+				obj.AddUnitGradeSpecified = true;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha6 = new goldenknightorigin_messages.ResGetSelectUnitGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetSelectUnitGacha6, reader);
+					obj = resGetSelectUnitGacha6;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResGetSelectUnitGacha resGetSelectUnitGacha7 = new goldenknightorigin_messages.ResGetSelectUnitGacha();
+			ProtoBuf.ProtoReader.NoteObject(resGetSelectUnitGacha7, reader);
+			obj = resGetSelectUnitGacha7;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResGetTogetherGacha obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResGetTogetherGacha resGetTogetherGacha = obj;
+		if (resGetTogetherGacha.GetType() != typeof(goldenknightorigin_messages.ResGetTogetherGacha))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResGetTogetherGacha), resGetTogetherGacha.GetType());
+		}
+		if (resGetTogetherGacha.GameModeSpecified)
+		{
+			uint gameMode = resGetTogetherGacha.GameMode;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(gameMode, writer);
+		}
+		if (resGetTogetherGacha.ItemIdSpecified)
+		{
+			uint itemId = resGetTogetherGacha.ItemId;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(itemId, writer);
+		}
+		if (resGetTogetherGacha.ItemCountSpecified)
+		{
+			uint itemCount = resGetTogetherGacha.ItemCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(itemCount, writer);
+		}
+		if (resGetTogetherGacha.UseGoldSpecified)
+		{
+			uint useGold = resGetTogetherGacha.UseGold;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(useGold, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resGetTogetherGacha, writer);
+	}
+
+	private static goldenknightorigin_messages.ResGetTogetherGacha Read(goldenknightorigin_messages.ResGetTogetherGacha obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTogetherGacha resGetTogetherGacha = new goldenknightorigin_messages.ResGetTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetTogetherGacha, reader);
+					obj = resGetTogetherGacha;
+				}
+				uint gameMode = reader.ReadUInt32();
+				obj.GameMode = gameMode;
+				obj.GameModeSpecified = true;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTogetherGacha resGetTogetherGacha2 = new goldenknightorigin_messages.ResGetTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetTogetherGacha2, reader);
+					obj = resGetTogetherGacha2;
+				}
+				uint itemId = reader.ReadUInt32();
+				obj.ItemId = itemId;
+				obj.ItemIdSpecified = true;
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTogetherGacha resGetTogetherGacha3 = new goldenknightorigin_messages.ResGetTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetTogetherGacha3, reader);
+					obj = resGetTogetherGacha3;
+				}
+				uint itemCount = reader.ReadUInt32();
+				obj.ItemCount = itemCount;
+				obj.ItemCountSpecified = true;
+				break;
+			}
+			case 4:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTogetherGacha resGetTogetherGacha4 = new goldenknightorigin_messages.ResGetTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetTogetherGacha4, reader);
+					obj = resGetTogetherGacha4;
+				}
+				uint useGold = reader.ReadUInt32();
+				obj.UseGold = useGold;
+				obj.UseGoldSpecified = true;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTogetherGacha resGetTogetherGacha5 = new goldenknightorigin_messages.ResGetTogetherGacha();
+					ProtoBuf.ProtoReader.NoteObject(resGetTogetherGacha5, reader);
+					obj = resGetTogetherGacha5;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResGetTogetherGacha resGetTogetherGacha6 = new goldenknightorigin_messages.ResGetTogetherGacha();
+			ProtoBuf.ProtoReader.NoteObject(resGetTogetherGacha6, reader);
+			obj = resGetTogetherGacha6;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResGetTowerOfGodRanking obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResGetTowerOfGodRanking resGetTowerOfGodRanking = obj;
+		if (resGetTowerOfGodRanking.GetType() != typeof(goldenknightorigin_messages.ResGetTowerOfGodRanking))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResGetTowerOfGodRanking), resGetTowerOfGodRanking.GetType());
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.TowerOfGodRankingInfo> listTowerOfGodRankingData = resGetTowerOfGodRanking.listTowerOfGodRankingData;
+		if (listTowerOfGodRankingData != null)
+		{
+			foreach (goldenknightorigin_common.TowerOfGodRankingInfo item in listTowerOfGodRankingData)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+		}
+		goldenknightorigin_common.TowerOfGodRankingInfo myRankingData = resGetTowerOfGodRanking.MyRankingData;
+		if (myRankingData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(myRankingData, writer);
+			Write(myRankingData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+		}
+		if (resGetTowerOfGodRanking.MyRankingSpecified)
+		{
+			uint myRanking = resGetTowerOfGodRanking.MyRanking;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(myRanking, writer);
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.TowerOfGodFloorRankingInfo> listTowerOfGodFloorRankingInfo = resGetTowerOfGodRanking.listTowerOfGodFloorRankingInfo;
+		if (listTowerOfGodFloorRankingInfo != null)
+		{
+			foreach (goldenknightorigin_common.TowerOfGodFloorRankingInfo item in listTowerOfGodFloorRankingInfo)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+				}
+			}
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resGetTowerOfGodRanking, writer);
+	}
+
+	private static goldenknightorigin_messages.ResGetTowerOfGodRanking Read(goldenknightorigin_messages.ResGetTowerOfGodRanking obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTowerOfGodRanking resGetTowerOfGodRanking = new goldenknightorigin_messages.ResGetTowerOfGodRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetTowerOfGodRanking, reader);
+					obj = resGetTowerOfGodRanking;
+				}
+				System.Collections.Generic.List<goldenknightorigin_common.TowerOfGodRankingInfo> list = obj.listTowerOfGodRankingData;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					goldenknightorigin_common.TowerOfGodRankingInfo item = Read((goldenknightorigin_common.TowerOfGodRankingInfo)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTowerOfGodRanking resGetTowerOfGodRanking2 = new goldenknightorigin_messages.ResGetTowerOfGodRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetTowerOfGodRanking2, reader);
+					obj = resGetTowerOfGodRanking2;
+				}
+				goldenknightorigin_common.TowerOfGodRankingInfo myRankingData = obj.MyRankingData;
+				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+				goldenknightorigin_common.TowerOfGodRankingInfo myRankingData2 = Read(myRankingData, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+				if (myRankingData2 != null)
+				{
+					obj.MyRankingData = myRankingData2;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTowerOfGodRanking resGetTowerOfGodRanking3 = new goldenknightorigin_messages.ResGetTowerOfGodRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetTowerOfGodRanking3, reader);
+					obj = resGetTowerOfGodRanking3;
+				}
+				uint myRanking = reader.ReadUInt32();
+				obj.MyRanking = myRanking;
+				obj.MyRankingSpecified = true;
+				break;
+			}
+			case 4:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTowerOfGodRanking resGetTowerOfGodRanking4 = new goldenknightorigin_messages.ResGetTowerOfGodRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetTowerOfGodRanking4, reader);
+					obj = resGetTowerOfGodRanking4;
+				}
+				System.Collections.Generic.List<goldenknightorigin_common.TowerOfGodFloorRankingInfo> list = obj.listTowerOfGodFloorRankingInfo;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					goldenknightorigin_common.TowerOfGodFloorRankingInfo item = Read((goldenknightorigin_common.TowerOfGodFloorRankingInfo)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResGetTowerOfGodRanking resGetTowerOfGodRanking5 = new goldenknightorigin_messages.ResGetTowerOfGodRanking();
+					ProtoBuf.ProtoReader.NoteObject(resGetTowerOfGodRanking5, reader);
+					obj = resGetTowerOfGodRanking5;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResGetTowerOfGodRanking resGetTowerOfGodRanking6 = new goldenknightorigin_messages.ResGetTowerOfGodRanking();
+			ProtoBuf.ProtoReader.NoteObject(resGetTowerOfGodRanking6, reader);
+			obj = resGetTowerOfGodRanking6;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResItemMaking obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResItemMaking resItemMaking = obj;
+		if (resItemMaking.GetType() != typeof(goldenknightorigin_messages.ResItemMaking))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResItemMaking), resItemMaking.GetType());
+		}
+		if (resItemMaking.NowGoldSpecified)
+		{
+			uint nowGold = resItemMaking.NowGold;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(nowGold, writer);
+		}
+		if (resItemMaking.RemovePropertyItemIdSpecified)
+		{
+			uint removePropertyItemId = resItemMaking.RemovePropertyItemId;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(removePropertyItemId, writer);
+		}
+		if (resItemMaking.RemovePropertyItemCountSpecified)
+		{
+			uint removePropertyItemCount = resItemMaking.RemovePropertyItemCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(removePropertyItemCount, writer);
+		}
+		if (resItemMaking.RemoveItemIdSpecified)
+		{
+			uint removeItemId = resItemMaking.RemoveItemId;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(removeItemId, writer);
+		}
+		if (resItemMaking.RemoveItemCountSpecified)
+		{
+			uint removeItemCount = resItemMaking.RemoveItemCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(removeItemCount, writer);
+		}
+		goldenknightorigin_common.NormalItemData addNormalItemData = resItemMaking.AddNormalItemData;
+		if (addNormalItemData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(addNormalItemData, writer);
+			Write(addNormalItemData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+		}
+		if (resItemMaking.NowRubySpecified)
+		{
+			uint nowRuby = resItemMaking.NowRuby;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(nowRuby, writer);
+		}
+		if (resItemMaking.NowFreeRubySpecified)
+		{
+			uint nowFreeRuby = resItemMaking.NowFreeRuby;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(nowFreeRuby, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resItemMaking, writer);
+	}
+
+	private static goldenknightorigin_messages.ResItemMaking Read(goldenknightorigin_messages.ResItemMaking obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking, reader);
+					obj = resItemMaking;
+				}
+				uint nowGold = reader.ReadUInt32();
+				obj.NowGold = nowGold;
+				obj.NowGoldSpecified = true;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking2 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking2, reader);
+					obj = resItemMaking2;
+				}
+				uint removePropertyItemId = reader.ReadUInt32();
+				obj.RemovePropertyItemId = removePropertyItemId;
+				obj.RemovePropertyItemIdSpecified = true;
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking3 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking3, reader);
+					obj = resItemMaking3;
+				}
+				uint removePropertyItemCount = reader.ReadUInt32();
+				obj.RemovePropertyItemCount = removePropertyItemCount;
+				obj.RemovePropertyItemCountSpecified = true;
+				break;
+			}
+			case 4:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking4 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking4, reader);
+					obj = resItemMaking4;
+				}
+				uint removeItemId = reader.ReadUInt32();
+				obj.RemoveItemId = removeItemId;
+				obj.RemoveItemIdSpecified = true;
+				break;
+			}
+			case 5:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking5 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking5, reader);
+					obj = resItemMaking5;
+				}
+				uint removeItemCount = reader.ReadUInt32();
+				obj.RemoveItemCount = removeItemCount;
+				obj.RemoveItemCountSpecified = true;
+				break;
+			}
+			case 6:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking6 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking6, reader);
+					obj = resItemMaking6;
+				}
+				goldenknightorigin_common.NormalItemData addNormalItemData = obj.AddNormalItemData;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				goldenknightorigin_common.NormalItemData addNormalItemData2 = Read(addNormalItemData, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (addNormalItemData2 != null)
+				{
+					obj.AddNormalItemData = addNormalItemData2;
+				}
+				break;
+			}
+			case 7:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking7 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking7, reader);
+					obj = resItemMaking7;
+				}
+				uint nowRuby = reader.ReadUInt32();
+				obj.NowRuby = nowRuby;
+				obj.NowRubySpecified = true;
+				break;
+			}
+			case 8:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking8 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking8, reader);
+					obj = resItemMaking8;
+				}
+				uint nowFreeRuby = reader.ReadUInt32();
+				obj.NowFreeRuby = nowFreeRuby;
+				obj.NowFreeRubySpecified = true;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResItemMaking resItemMaking9 = new goldenknightorigin_messages.ResItemMaking();
+					ProtoBuf.ProtoReader.NoteObject(resItemMaking9, reader);
+					obj = resItemMaking9;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResItemMaking resItemMaking10 = new goldenknightorigin_messages.ResItemMaking();
+			ProtoBuf.ProtoReader.NoteObject(resItemMaking10, reader);
+			obj = resItemMaking10;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResLoadingComplete obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResLoadingComplete resLoadingComplete = obj;
+		if (resLoadingComplete.GetType() != typeof(goldenknightorigin_messages.ResLoadingComplete))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResLoadingComplete), resLoadingComplete.GetType());
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.UnitData> listMyUnitData = resLoadingComplete.listMyUnitData;
+		if (listMyUnitData != null)
+		{
+			foreach (goldenknightorigin_common.UnitData item in listMyUnitData)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.UnitData> listUnitData = resLoadingComplete.listUnitData;
+		if (listUnitData != null)
+		{
+			foreach (goldenknightorigin_common.UnitData item in listUnitData)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				}
+			}
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.EnemyInfo> listEnemyInfo = resLoadingComplete.listEnemyInfo;
+		if (listEnemyInfo != null)
+		{
+			foreach (goldenknightorigin_common.EnemyInfo item in listEnemyInfo)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+				}
+			}
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resLoadingComplete, writer);
+	}
+
+	private static goldenknightorigin_messages.ResLoadingComplete Read(goldenknightorigin_messages.ResLoadingComplete obj, ProtoBuf.ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResLoadingComplete resLoadingComplete = new goldenknightorigin_messages.ResLoadingComplete();
+					ProtoBuf.ProtoReader.NoteObject(resLoadingComplete, reader);
+					obj = resLoadingComplete;
+				}
+				System.Collections.Generic.List<goldenknightorigin_common.UnitData> list = obj.listMyUnitData;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					goldenknightorigin_common.UnitData item = Read((goldenknightorigin_common.UnitData)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResLoadingComplete resLoadingComplete2 = new goldenknightorigin_messages.ResLoadingComplete();
+					ProtoBuf.ProtoReader.NoteObject(resLoadingComplete2, reader);
+					obj = resLoadingComplete2;
+				}
+				System.Collections.Generic.List<goldenknightorigin_common.UnitData> list = obj.listUnitData;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					goldenknightorigin_common.UnitData item = Read((goldenknightorigin_common.UnitData)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResLoadingComplete resLoadingComplete3 = new goldenknightorigin_messages.ResLoadingComplete();
+					ProtoBuf.ProtoReader.NoteObject(resLoadingComplete3, reader);
+					obj = resLoadingComplete3;
+				}
+				System.Collections.Generic.List<goldenknightorigin_common.EnemyInfo> list = obj.listEnemyInfo;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					goldenknightorigin_common.EnemyInfo item = Read((goldenknightorigin_common.EnemyInfo)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					goldenknightorigin_messages.ResLoadingComplete resLoadingComplete4 = new goldenknightorigin_messages.ResLoadingComplete();
+					ProtoBuf.ProtoReader.NoteObject(resLoadingComplete4, reader);
+					obj = resLoadingComplete4;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			goldenknightorigin_messages.ResLoadingComplete resLoadingComplete5 = new goldenknightorigin_messages.ResLoadingComplete();
+			ProtoBuf.ProtoReader.NoteObject(resLoadingComplete5, reader);
+			obj = resLoadingComplete5;
+		}
+		return obj;
+	}
+
+	static void Write(goldenknightorigin_messages.ResLogin obj, ProtoBuf.ProtoWriter writer)
+	{
+		goldenknightorigin_messages.ResLogin resLogin = obj;
+		if (resLogin.GetType() != typeof(goldenknightorigin_messages.ResLogin))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ResLogin), resLogin.GetType());
+		}
+		if (resLogin.AuidSpecified)
+		{
+			uint auid = resLogin.Auid;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(auid, writer);
+		}
+		goldenknightorigin_common.RewardFieldRewardData infoRewardFieldRewardData = resLogin.infoRewardFieldRewardData;
+		if (infoRewardFieldRewardData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(infoRewardFieldRewardData, writer);
+			Write(infoRewardFieldRewardData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+		}
+		if (resLogin.TowerOfGodLevelSpecified)
+		{
+			uint towerOfGodLevel = resLogin.TowerOfGodLevel;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(towerOfGodLevel, writer);
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.ContentsSaveHpData> listContentsSaveHpData = resLogin.listContentsSaveHpData;
+		if (listContentsSaveHpData != null)
+		{
+			foreach (goldenknightorigin_common.ContentsSaveHpData item in listContentsSaveHpData)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				}
+			}
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.NormalItemData> listNormalItemData = resLogin.listNormalItemData;
+		if (listNormalItemData != null)
+		{
+			foreach (goldenknightorigin_common.NormalItemData item in listNormalItemData)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+				}
+			}
+		}
+		goldenknightorigin_common.PotionQuickSlotData infoPotionQuickSlotData = resLogin.infoPotionQuickSlotData;
+		if (infoPotionQuickSlotData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(infoPotionQuickSlotData, writer);
+			Write(infoPotionQuickSlotData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
+		}
+		System.Collections.Generic.List<goldenknightorigin_common.UserStoreData> listUserStoreData = resLogin.listUserStoreData;
+		if (listUserStoreData != null)
+		{
+			foreach (goldenknightorigin_common.UserStoreData item in listUserStoreData)
+			{
+				if (item != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+				}
+			}
+		}
+		if (resLogin.GuildTowerLevelSpecified)
+		{
+			uint guildTowerLevel = resLogin.GuildTowerLevel;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(guildTowerLevel, writer);
+		}
+		goldenknightorigin_common.SelectUnitGachaData infoSelectUnitGachaData = resLogin.infoSelectUnitGachaData;
+		if (infoSelectUnitGachaData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(infoSelectUnitGachaData, writer);
+			Write(infoSelectUnitGachaData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token6, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(resLogin, writer);
+	}
+
 	/// <summary>
 	/// Reads a ResLogin from the current message or sub-item until ReadFieldHeader returns 0. If
 	/// obj is non-null, fields are merged into it. Otherwise a new instance is created.

@@ -9,7 +9,7 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// when value is not that key's type, so a caller must pair each key with a value of the
     /// matching type.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoWriter dest) {
         switch(key)
         {
         // Any key outside 0 to 124 writes nothing and raises no error, so a mistyped or newly
@@ -409,7 +409,7 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// Reads the type selected by key from source and returns it boxed. value is the instance to
     /// merge into, or null to start fresh. The key numbering must stay identical to Serialize.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoReader source) {
         switch(key)
         {
         // An unknown key returns null and leaves source unread, so a caller cannot tell an unknown

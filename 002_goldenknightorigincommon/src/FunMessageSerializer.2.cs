@@ -618,130 +618,130 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
     {
       // Codes are written explicitly, so the wire value does not depend on the C# declaration
       // order. Changing a number here changes what peers receive.
-      case goldenknightorigin_common.AbilityType.WORLD_TELEPORT_GATE_ARRIVAL_REQ:
+      case goldenknightorigin_common.AbilityType.Attack:
       ProtoBuf.ProtoWriter.WriteInt32(101, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_TELEPORT_BACK_REQ:
+      case goldenknightorigin_common.AbilityType.Defence:
       ProtoBuf.ProtoWriter.WriteInt32(102, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SELECT_TRIAL_ENTRY_DUNGEON_REQ:
+      case goldenknightorigin_common.AbilityType.MaxHp:
       ProtoBuf.ProtoWriter.WriteInt32(103, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SELECT_TRIAL_SPECIAL_DUNGEON_REQ:
+      case goldenknightorigin_common.AbilityType.AttackRate:
       ProtoBuf.ProtoWriter.WriteInt32(104, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_ENTER_REQ:
+      case goldenknightorigin_common.AbilityType.DefenceRate:
       ProtoBuf.ProtoWriter.WriteInt32(105, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_INIT_ENTITY_REQ:
+      case goldenknightorigin_common.AbilityType.MaxHpRate:
       ProtoBuf.ProtoWriter.WriteInt32(106, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_LEAVE_REQ:
+      case goldenknightorigin_common.AbilityType.CriticalChance:
       ProtoBuf.ProtoWriter.WriteInt32(107, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_CHECK_SPEED_REQ:
+      case goldenknightorigin_common.AbilityType.CriticalDamageRate:
       ProtoBuf.ProtoWriter.WriteInt32(108, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_VELOCITY_REQ:
+      case goldenknightorigin_common.AbilityType.AtkSpeedRate:
       ProtoBuf.ProtoWriter.WriteInt32(109, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SYNC_POSITION:
+      case goldenknightorigin_common.AbilityType.HpRegen:
       ProtoBuf.ProtoWriter.WriteInt32(110, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_TOWN_PORTAL_ENTER_REQ:
+      case goldenknightorigin_common.AbilityType.IceAttack:
       ProtoBuf.ProtoWriter.WriteInt32(111, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_TELEPORT_GATE_AUTO_ARRIVAL_REQ:
+      case goldenknightorigin_common.AbilityType.FireAttack:
       ProtoBuf.ProtoWriter.WriteInt32(112, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_TELEPORT_RIFT_ARRIVAL_REQ:
+      case goldenknightorigin_common.AbilityType.MetalAttack:
       ProtoBuf.ProtoWriter.WriteInt32(113, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_CHAT_REQ:
+      case goldenknightorigin_common.AbilityType.PoisonAttack:
       ProtoBuf.ProtoWriter.WriteInt32(114, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_MUTE_REQ:
+      case goldenknightorigin_common.AbilityType.NatureAttack:
       ProtoBuf.ProtoWriter.WriteInt32(115, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_REVIVE_REQ:
+      case goldenknightorigin_common.AbilityType.HolyAttack:
       ProtoBuf.ProtoWriter.WriteInt32(116, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SET_INVISIBLE_REQ:
+      case goldenknightorigin_common.AbilityType.DarkAttack:
       ProtoBuf.ProtoWriter.WriteInt32(117, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BLIND_SHOPPING_REQ:
+      case goldenknightorigin_common.AbilityType.MoveSpeed:
       ProtoBuf.ProtoWriter.WriteInt32(118, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_JUTE_FEED_REQ:
+      case goldenknightorigin_common.AbilityType.SkillCoolTime:
       ProtoBuf.ProtoWriter.WriteInt32(120, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_JUTE_BACK_REQ:
+      case goldenknightorigin_common.AbilityType.AtkSpeed:
       ProtoBuf.ProtoWriter.WriteInt32(130, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_PVP_CHANNELING_BREAK_REQ:
+      case goldenknightorigin_common.AbilityType.AtkRange:
       ProtoBuf.ProtoWriter.WriteInt32(900, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_PVP_ENERGY_MOVE_REQ:
+      case goldenknightorigin_common.AbilityType.AtkAngle:
       ProtoBuf.ProtoWriter.WriteInt32(901, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_MOVEMENT_NTF:
+      case goldenknightorigin_common.AbilityType.AllResist:
       ProtoBuf.ProtoWriter.WriteInt32(205, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_NTF:
+      case goldenknightorigin_common.AbilityType.KnockBackResist:
       ProtoBuf.ProtoWriter.WriteInt32(251, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_TICK_DAMAGE_NTF:
+      case goldenknightorigin_common.AbilityType.FreezeResist:
       ProtoBuf.ProtoWriter.WriteInt32(252, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SKILL_GROUP_CASTING_PREPARE_NTF:
+      case goldenknightorigin_common.AbilityType.MetResist:
       ProtoBuf.ProtoWriter.WriteInt32(253, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SKILL_GROUP_CASTING_STARTED_NTF:
+      case goldenknightorigin_common.AbilityType.ConfusionResist:
       ProtoBuf.ProtoWriter.WriteInt32(254, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SKILL_GROUP_CASTING_COMPLETE_NTF:
+      case goldenknightorigin_common.AbilityType.StunResist:
       ProtoBuf.ProtoWriter.WriteInt32(255, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SKILL_SPAWN_NTF:
+      case goldenknightorigin_common.AbilityType.DownResist:
       ProtoBuf.ProtoWriter.WriteInt32(256, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SKILL_DESPAWN_NTF:
+      case goldenknightorigin_common.AbilityType.FlyResist:
       ProtoBuf.ProtoWriter.WriteInt32(257, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SKILL_ATTACK_NTF:
+      case goldenknightorigin_common.AbilityType.StoneCurseResist:
       ProtoBuf.ProtoWriter.WriteInt32(258, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_SOUND_NTF:
+      case goldenknightorigin_common.AbilityType.KnockBackSuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(271, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_MODEL_NTF:
+      case goldenknightorigin_common.AbilityType.FreezeSuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(272, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_ADD_ANIMATION_NTF:
+      case goldenknightorigin_common.AbilityType.MetSuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(273, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_STATE_NTF:
+      case goldenknightorigin_common.AbilityType.ConfusionSuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(274, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_DEAD_NTF:
+      case goldenknightorigin_common.AbilityType.StunSuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(275, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_SPAWN_ENTITY_NTF:
+      case goldenknightorigin_common.AbilityType.DownSuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(276, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_HP_HEAL_NTF:
+      case goldenknightorigin_common.AbilityType.FlySuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(277, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_BUFF_EFFECT_MP_HEAL_NTF:
+      case goldenknightorigin_common.AbilityType.StoneCurseSuccessRate:
       ProtoBuf.ProtoWriter.WriteInt32(278, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_CHANNELING_INFO_NTF:
+      case goldenknightorigin_common.AbilityType.HpRegenDelayRate:
       ProtoBuf.ProtoWriter.WriteInt32(300, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_INIT_ENTITY_NTF:
+      case goldenknightorigin_common.AbilityType.AttriButeAtk:
       ProtoBuf.ProtoWriter.WriteInt32(10001, writer);
       break;
-      case goldenknightorigin_common.AbilityType.WORLD_SYNC_ENTITY_DATA_NTF:
+      case goldenknightorigin_common.AbilityType.AttriButeDcreAtk:
       ProtoBuf.ProtoWriter.WriteInt32(10002, writer);
       break;
       // Any AbilityType value without a listed code throws, so new members need an entry here

@@ -32,48 +32,48 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
         // Case order does not matter to the switch. The codes are matched exactly, not by range,
         // which is why 900 and 901 can sit before 205.
         switch (raw) {
-            case 101: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_ORC; break;
-            case 102: value = goldenknightorigin_common.AbilityType.ELEMENT_ABILITY_FLAME; break;
-            case 103: value = goldenknightorigin_common.AbilityType.ELEMENT_ABILITY_VOLTAGE; break;
-            case 104: value = goldenknightorigin_common.AbilityType.ELEMENT_ABILITY_POISON; break;
-            case 105: value = goldenknightorigin_common.AbilityType.TENSION_ABILITY_THUNDER; break;
-            case 106: value = goldenknightorigin_common.AbilityType.TENSION_ABILITY_POWER; break;
-            case 107: value = goldenknightorigin_common.AbilityType.TENSION_ABILITY_EGO; break;
-            case 108: value = goldenknightorigin_common.AbilityType.TENSION_ABILITY_COMPONENT; break;
-            case 109: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_CONCENTRATION; break;
-            case 110: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_SPORTS; break;
-            case 111: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_HELL; break;
-            case 112: value = goldenknightorigin_common.AbilityType.DEBUFF_ABILITY_POISON; break;
-            case 113: value = goldenknightorigin_common.AbilityType.RECOVERY_ABILITY_HP; break;
-            case 114: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_CRITICAL_CHANCE; break;
-            case 115: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_CRITICAL_DAMAGE; break;
-            case 116: value = goldenknightorigin_common.AbilityType.ELEMENT_ABILITY_MUTATION; break;
-            case 117: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_ALL_IMPROVE; break;
-            case 118: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_IMPRISONMENT; break;
-            case 120: value = goldenknightorigin_common.AbilityType.FEVER_ABILITY_POISON_EXPLOSION; break;
-            case 130: value = goldenknightorigin_common.AbilityType.PASSIVE_ABILITY_HP; break;
-            case 900: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_FREEZE; break;
-            case 901: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_RECHARGED_HASTE; break;
-            case 205: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_NOVA; break;
-            case 251: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_GOLD_DROP; break;
-            case 252: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_PARTY_POWER; break;
-            case 253: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_PARTY_EGO; break;
-            case 254: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_EXP_INCREASE; break;
-            case 255: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_ACCEL; break;
-            case 256: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_GOLD_INCREASE; break;
-            case 257: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_POWER_INCREASE; break;
-            case 258: value = goldenknightorigin_common.AbilityType.STAT_ABILITY_EGO_INCREASE; break;
-            case 271: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_PARTY_POWER_PLATINUM; break;
-            case 272: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_PARTY_EGO_PLATINUM; break;
-            case 273: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_GOLD_DROP_PLATINUM; break;
-            case 274: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_POWER_INCREASE; break;
-            case 275: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_EGO_INCREASE; break;
-            case 276: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_DROP_RATE_SOUL_STONE; break;
-            case 277: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_DROP_RATE_TIME_STONE; break;
-            case 278: value = goldenknightorigin_common.AbilityType.REWARD_ABILITY_DROP_RATE_GOLD_MONSTER; break;
-            case 300: value = goldenknightorigin_common.AbilityType.ATT_TREASURE_ABILITY_STAT_UP; break;
-            case 10001: value = goldenknightorigin_common.AbilityType.SPECIAL_ABILITY_PARTY_POWER_SATAN; break;
-            case 10002: value = goldenknightorigin_common.AbilityType.SPECIAL_ABILITY_PARTY_EGO_SATAN; break;
+            case 101: value = goldenknightorigin_common.AbilityType.Attack; break;
+            case 102: value = goldenknightorigin_common.AbilityType.Defence; break;
+            case 103: value = goldenknightorigin_common.AbilityType.MaxHp; break;
+            case 104: value = goldenknightorigin_common.AbilityType.AttackRate; break;
+            case 105: value = goldenknightorigin_common.AbilityType.DefenceRate; break;
+            case 106: value = goldenknightorigin_common.AbilityType.MaxHpRate; break;
+            case 107: value = goldenknightorigin_common.AbilityType.CriticalChance; break;
+            case 108: value = goldenknightorigin_common.AbilityType.CriticalDamageRate; break;
+            case 109: value = goldenknightorigin_common.AbilityType.AtkSpeedRate; break;
+            case 110: value = goldenknightorigin_common.AbilityType.HpRegen; break;
+            case 111: value = goldenknightorigin_common.AbilityType.IceAttack; break;
+            case 112: value = goldenknightorigin_common.AbilityType.FireAttack; break;
+            case 113: value = goldenknightorigin_common.AbilityType.MetalAttack; break;
+            case 114: value = goldenknightorigin_common.AbilityType.PoisonAttack; break;
+            case 115: value = goldenknightorigin_common.AbilityType.NatureAttack; break;
+            case 116: value = goldenknightorigin_common.AbilityType.HolyAttack; break;
+            case 117: value = goldenknightorigin_common.AbilityType.DarkAttack; break;
+            case 118: value = goldenknightorigin_common.AbilityType.MoveSpeed; break;
+            case 120: value = goldenknightorigin_common.AbilityType.SkillCoolTime; break;
+            case 130: value = goldenknightorigin_common.AbilityType.AtkSpeed; break;
+            case 900: value = goldenknightorigin_common.AbilityType.AtkRange; break;
+            case 901: value = goldenknightorigin_common.AbilityType.AtkAngle; break;
+            case 205: value = goldenknightorigin_common.AbilityType.AllResist; break;
+            case 251: value = goldenknightorigin_common.AbilityType.KnockBackResist; break;
+            case 252: value = goldenknightorigin_common.AbilityType.FreezeResist; break;
+            case 253: value = goldenknightorigin_common.AbilityType.MetResist; break;
+            case 254: value = goldenknightorigin_common.AbilityType.ConfusionResist; break;
+            case 255: value = goldenknightorigin_common.AbilityType.StunResist; break;
+            case 256: value = goldenknightorigin_common.AbilityType.DownResist; break;
+            case 257: value = goldenknightorigin_common.AbilityType.FlyResist; break;
+            case 258: value = goldenknightorigin_common.AbilityType.StoneCurseResist; break;
+            case 271: value = goldenknightorigin_common.AbilityType.KnockBackSuccessRate; break;
+            case 272: value = goldenknightorigin_common.AbilityType.FreezeSuccessRate; break;
+            case 273: value = goldenknightorigin_common.AbilityType.MetSuccessRate; break;
+            case 274: value = goldenknightorigin_common.AbilityType.ConfusionSuccessRate; break;
+            case 275: value = goldenknightorigin_common.AbilityType.StunSuccessRate; break;
+            case 276: value = goldenknightorigin_common.AbilityType.DownSuccessRate; break;
+            case 277: value = goldenknightorigin_common.AbilityType.FlySuccessRate; break;
+            case 278: value = goldenknightorigin_common.AbilityType.StoneCurseSuccessRate; break;
+            case 300: value = goldenknightorigin_common.AbilityType.HpRegenDelayRate; break;
+            case 10001: value = goldenknightorigin_common.AbilityType.AttriButeAtk; break;
+            case 10002: value = goldenknightorigin_common.AbilityType.AttriButeDcreAtk; break;
             // An unlisted code goes to ThrowEnumException, which reports both the enum type and
             // the raw value that failed.
             default: source.ThrowEnumException(typeof(goldenknightorigin_common.AbilityType), raw); break;
@@ -94,7 +94,7 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
         // still writes the zero, and a cleared flag omits the field even when the value is
         // nonzero.
         if (instance.StatTypeSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.StatType, dest);
         }
         if (instance.StatValueSpecified) {
@@ -173,11 +173,11 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
         if (((object)instance).GetType() != typeof(goldenknightorigin_common.ChangeStateData))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_common.ChangeStateData), ((object)instance).GetType());
         if (instance.nSuidSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.nSuid, dest);
         }
         if (instance.nStateSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.nState, dest);
         }
         // A null list writes nothing, and so does an empty one. Either way the reader sees no
@@ -302,11 +302,11 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
         if (((object)instance).GetType() != typeof(goldenknightorigin_common.ContentsSaveHpData))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_common.ContentsSaveHpData), ((object)instance).GetType());
         if (instance.ContentsTypeSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.ContentsType, dest);
         }
         if (instance.UnitGsnSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.UnitGsn, dest);
         }
         if (instance.HpSpecified) {
@@ -399,47 +399,47 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
         if (((object)instance).GetType() != typeof(goldenknightorigin_common.EnemyInfo))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_common.EnemyInfo), ((object)instance).GetType());
         if (instance.PropertySpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Property, dest);
         }
         if (instance.AtkSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Atk, dest);
         }
         if (instance.DefSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Def, dest);
         }
         if (instance.MoveSpeedSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.MoveSpeed, dest);
         }
         if (instance.DiedAbilityIdSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.DiedAbilityId, dest);
         }
         if (instance.CriChanceSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CriChance, dest);
         }
         if (instance.CriDamageSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CriDamage, dest);
         }
         if (instance.HpRegenSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.HpRegen, dest);
         }
         if (instance.SuidSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Suid, dest);
         }
         if (instance.CurrentHpSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CurrentHp, dest);
         }
         if (instance.MaxHpSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.MaxHp, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -590,15 +590,15 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
         if (((object)instance).GetType() != typeof(goldenknightorigin_common.EnemyStatUpdatePacketData))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_common.EnemyStatUpdatePacketData), ((object)instance).GetType());
         if (instance.SuidSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.Suid, dest);
         }
         if (instance.CurrentHpSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CurrentHp, dest);
         }
         if (instance.CurrentStateSpecified) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.CurrentState, dest);
         }
         if (instance.KillAttackerNickNameSpecified) {
@@ -684,14 +684,14 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(goldenknightorigin_common.eStageType value, ProtoBuf.ProtoWriter dest) {
         // The header goes out before the value is validated. An unknown value therefore throws
         // with the header already in dest, leaving that output incomplete.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value) {
-            case goldenknightorigin_common.eStageType.STAGE_TYPE_NORMAL: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case goldenknightorigin_common.eStageType.STAGE_TYPE_DEVIL: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case goldenknightorigin_common.eStageType.STAGE_TYPE_TOWER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case goldenknightorigin_common.eStageType.STAGE_TYPE_WORD: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case goldenknightorigin_common.eStageType.STAGE_TYPE_CHALLENGE: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case goldenknightorigin_common.eStageType.STAGE_TYPE_TIME_ATTACK: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case goldenknightorigin_common.eStageType.TOWN: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case goldenknightorigin_common.eStageType.COLOSSEUM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case goldenknightorigin_common.eStageType.GUILD_TOWN: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case goldenknightorigin_common.eStageType.REWARDFIELD: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case goldenknightorigin_common.eStageType.TOWER_OF_GOD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case goldenknightorigin_common.eStageType.GUILD_TOWER: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }

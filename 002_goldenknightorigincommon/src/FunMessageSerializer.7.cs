@@ -110,7 +110,7 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel
             uint tmpSuid = instance.Suid;
             // The header is (field << 3) | wire type. For example, field 1 as a varint gives the
             // single byte 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Varint size grows with the value. For example, 300 takes two bytes (0xAC 0x02),
             // while values below 128 take one byte.
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpSuid, writer);
@@ -336,25 +336,25 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel
         if (instance.ItemTypeSpecified)
         {
             uint tmpItemType = instance.ItemType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpItemType, writer);
         }
         if (instance.ItemGroupSpecified)
         {
             uint tmpItemGroup = instance.ItemGroup;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpItemGroup, writer);
         }
         if (instance.ItemIdSpecified)
         {
             uint tmpItemId = instance.ItemId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpItemId, writer);
         }
         if (instance.ItemCountSpecified)
         {
             uint tmpItemCount = instance.ItemCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpItemCount, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -434,31 +434,31 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel
         if (instance.GachaIdxSpecified)
         {
             uint tmpGachaIdx = instance.GachaIdx;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpGachaIdx, writer);
         }
         if (instance.NowCountSpecified)
         {
             uint tmpNowCount = instance.NowCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpNowCount, writer);
         }
         if (instance.GameModeSpecified)
         {
             uint tmpGameMode = instance.GameMode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpGameMode, writer);
         }
         if (instance.GetItemIdSpecified)
         {
             uint tmpGetItemId = instance.GetItemId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpGetItemId, writer);
         }
         if (instance.GetItemCountSpecified)
         {
             uint tmpGetItemCount = instance.GetItemCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpGetItemCount, writer);
         }
         if (instance.TargetNickNameSpecified)
@@ -475,7 +475,7 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel
         if (instance.TotalGoldSpecified)
         {
             uint tmpTotalGold = instance.TotalGold;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpTotalGold, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -586,19 +586,19 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel
         if (instance.NextDelaySpecified)
         {
             uint tmpNextDelay = instance.NextDelay;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpNextDelay, writer);
         }
         if (instance.LevelSpecified)
         {
             uint tmpLevel = instance.Level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpLevel, writer);
         }
         if (instance.AddRewardSpecified)
         {
             bool tmpAddReward = instance.AddReward;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // A boolean travels as a one-byte varint, 0 or 1.
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmpAddReward, writer);
         }
@@ -670,7 +670,7 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel
         if (instance.DeadEnemyGroupSpecified)
         {
             uint tmpDeadEnemyGroup = instance.DeadEnemyGroup;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(tmpDeadEnemyGroup, writer);
         }
         // Field 2 repeats once per enemy entry, after the optional scalar in field 1.

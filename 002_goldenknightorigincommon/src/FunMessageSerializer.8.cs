@@ -20,7 +20,7 @@ public sealed partial class FunMessageSerializer : TypeModel {
             // The header is (field << 3) | wire type, so field 1 Varint is the single byte 0x08. A
             // value of 300 then follows as two bytes, 0xAC 0x02, which is seven bits per byte with
             // the high bit meaning "more".
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         // A null list writes nothing and an empty list also writes nothing. On the wire the two
@@ -185,7 +185,7 @@ public sealed partial class FunMessageSerializer : TypeModel {
                 // Every element gets its own header, so three ids produce three header bytes of
                 // 0x08 (field 1 << 3 | Varint 0) plus one varint each. An id below 128 takes one
                 // byte, so three small ids take six bytes.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -224,7 +224,7 @@ public sealed partial class FunMessageSerializer : TypeModel {
                         // Reads varints until the length-delimited block is used up. An empty
                         // block adds nothing, but EndSubItem must still run so the reader lands
                         // after the block.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             uint newItem;
                             newItem = source.ReadUInt32();
@@ -250,7 +250,7 @@ public sealed partial class FunMessageSerializer : TypeModel {
         if (instance.SuidSpecified)
         {
             uint val = instance.Suid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -283,13 +283,13 @@ public sealed partial class FunMessageSerializer : TypeModel {
         if (instance.TargetSuidSpecified)
         {
             uint val = instance.TargetSuid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.BuffIdSpecified)
         {
             uint val = instance.BuffId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -552,13 +552,13 @@ public sealed partial class FunMessageSerializer : TypeModel {
         if (instance.NextDelaySpecified)
         {
             uint val = instance.NextDelay;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         if (instance.LevelSpecified)
         {
             uint val = instance.Level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         // Reward entries use field 4, header byte 0x22 (4 << 3 | 2). One item is written per

@@ -168,7 +168,7 @@ public sealed partial class FunMessageSerializer : TypeModel
           uint level = obj.Level;
           // The header byte is (field << 3) | wire type, so field 1 as Varint gives 8. A uint up
           // to 127 then takes one byte; 300 takes two.
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(level, writer);
       }
       List<goldenknightorigin_common.UnitData> unitList = obj.listUnitData;
@@ -282,17 +282,17 @@ public sealed partial class FunMessageSerializer : TypeModel
       if (obj.GetType() != typeof(goldenknightorigin_messages.NotiUseBuff)) TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.NotiUseBuff), obj.GetType());
       if (obj.CasterSuidSpecified) {
           uint casterSuid = obj.CasterSuid;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(casterSuid, writer);
       }
       if (obj.TargetSuidSpecified) {
           uint targetSuid = obj.TargetSuid;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(targetSuid, writer);
       }
       if (obj.BuffIdSpecified) {
           uint buffId = obj.BuffId;
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(buffId, writer);
       }
       if (obj.BuffValueSpecified) {
@@ -304,7 +304,7 @@ public sealed partial class FunMessageSerializer : TypeModel
       }
       if (obj.SuccessSpecified) {
           bool success = obj.Success;
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(success, writer);
       }
       string buffMsg = obj.BuffMsg;
@@ -316,17 +316,17 @@ public sealed partial class FunMessageSerializer : TypeModel
       }
       if (obj.UnitIdSpecified) {
           uint unitId = obj.UnitId;
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(unitId, writer);
       }
       if (obj.SkillIdSpecified) {
           uint skillId = obj.SkillId;
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(skillId, writer);
       }
       if (obj.NotiIdSpecified) {
           uint notiId = obj.NotiId;
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(notiId, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer); 
@@ -389,12 +389,12 @@ public sealed partial class FunMessageSerializer : TypeModel
       if (obj.GetType() != typeof(goldenknightorigin_messages.NotiUseSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.NotiUseSkill), obj.GetType());
       if (obj.CasterSuidSpecified) {
           uint casterSuid = obj.CasterSuid;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(casterSuid, writer);
       }
       if (obj.CasterCurrentHpSpecified) {
           uint casterCurrentHp = obj.CasterCurrentHp;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(casterCurrentHp, writer);
       }
       List<goldenknightorigin_common.SkillTargetData> skillTargetList = obj.SkillTargetDatas;
@@ -490,12 +490,12 @@ public sealed partial class FunMessageSerializer : TypeModel
       if (obj.GetType() != typeof(goldenknightorigin_messages.ReqAddHp)) TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ReqAddHp), obj.GetType());
       if (obj.SuidSpecified) {
           uint suid = obj.Suid;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(suid, writer);
       }
       if (obj.AddHpSpecified) {
           uint addHp = obj.AddHp;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(addHp, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer); 
@@ -590,12 +590,12 @@ public sealed partial class FunMessageSerializer : TypeModel
       if (obj.GetType() != typeof(goldenknightorigin_messages.ReqChangeCharState)) TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ReqChangeCharState), obj.GetType());
       if (obj.nSuidSpecified) {
           uint suid = obj.nSuid;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(suid, writer);
       }
       if (obj.nStateSpecified) {
           uint state = obj.nState;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(state, writer);
       }
       List<float> dataList = obj.listData;

@@ -5,12 +5,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class FunMessageSerializer : TypeModel
 {
-    /// <summary>
-    /// This static table starts with no entries.
-    /// </summary>
-    private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>
-    {
-    };
     private static void Write(funapi.management.maintenance_message.MaintenanceMessage obj, ProtoWriter writer)
     {
         // Only the exact type is accepted, because this method writes a fixed field list. A

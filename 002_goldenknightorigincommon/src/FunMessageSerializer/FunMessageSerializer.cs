@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace FunMessageSerializer
-{
     using global::System;
     public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -204,7 +202,7 @@ namespace FunMessageSerializer
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh instance (null is passed), so
                             // elements never share state.
-                            var __item = global::FunMessageSerializer.FunMessageSerializer.Read((goldenknightorigin_common.GuildTowerRankingInfo) null, source);
+                            var __item = global::FunMessageSerializer.Read((goldenknightorigin_common.GuildTowerRankingInfo) null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // The list is only written back to the object if it was already
                             // non-null. A list created on the line above is filled here but is not
@@ -610,6 +608,4 @@ namespace FunMessageSerializer
             return obj;
         }
     }
-
-}
 #pragma warning restore CS1591, CS0612, CS3021
