@@ -68,7 +68,7 @@ public class MClient : Immortal<MClient>
     {
         // The callback is registered before the request goes out so it is in place when the reply
         // arrives. This method reads _gc directly, so StartGame must have run first.
-        _recver.AddCBDic(((MessageType)MessageType.kResLogin).ToString(), _cb);
+        _recver.AddCBDic(((MessageType)MessageType.res_Login).ToString(), _cb);
 
         ReqLogin req = new ReqLogin();
                 
@@ -82,19 +82,19 @@ public class MClient : Immortal<MClient>
         else
             req.GuildName = string.Empty;
 
-        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.kReqLogin);
-        _gc._funSession.SendMessage(MessageType.kReqLogin, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
+        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.req_Login);
+        _gc._funSession.SendMessage(MessageType.req_Login, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
     }
 
     public void GetChannel(uint StageType, RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResGetChannel).ToString(), _cb);
+        _recver.AddCBDic(((MessageType)MessageType.res_GetChannel).ToString(), _cb);
         
         ReqGetChannel req = new ReqGetChannel();        
         req.StageType = StageType;
                 
-        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.kReqGetChannel);
-        _gc._funSession.SendMessage(MessageType.kReqGetChannel, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
+        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.req_GetChannel);
+        _gc._funSession.SendMessage(MessageType.req_GetChannel, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
     }
 
     /// <summary>
@@ -107,8 +107,8 @@ public class MClient : Immortal<MClient>
             return;
 
         ReqExitServer req = new ReqExitServer();
-        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.kReqExitServer);
-        _gc._funSession.SendMessage(MessageType.kReqExitServer, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
+        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.req_ExitServer);
+        _gc._funSession.SendMessage(MessageType.req_ExitServer, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
     }
 
     public void EnterStage(uint StageType , uint Channel, RecvHandler.MessageHandler _cb )
@@ -118,7 +118,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.kResEnterStage).ToString(), _cb);
+        _recver.AddCBDic(((MessageType)MessageType.res_EnterStage).ToString(), _cb);
 
         ReqEnterStage req = new ReqEnterStage();
         req.StageType = StageType;
@@ -163,8 +163,8 @@ public class MClient : Immortal<MClient>
         }
 
         // MMO_MyUnits stays client-side; only stage type and channel go into this request.
-        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.kReqEnterStage);
-        _gc._funSession.SendMessage(MessageType.kReqEnterStage, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
+        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.req_EnterStage);
+        _gc._funSession.SendMessage(MessageType.req_EnterStage, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
     }
 
     public void LoadingComplete(List<MMO_Unit> Units, RecvHandler.MessageHandler _cb)
@@ -172,7 +172,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.kResLoadingComplete).ToString(), _cb);
+        _recver.AddCBDic(((MessageType)MessageType.res_LoadingComplete).ToString(), _cb);
 
         ReqLoadingComplete req = new ReqLoadingComplete();
 
@@ -184,8 +184,8 @@ public class MClient : Immortal<MClient>
             req.listUnitData.Add(Units[i].MainUnitData);
         }
 
-        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.kReqLoadingComplete);
-        _gc._funSession.SendMessage(MessageType.kReqLoadingComplete, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
+        FunMessage funmsg = FunapiMessage.CreateFunMessage(req, MessageType.req_LoadingComplete);
+        _gc._funSession.SendMessage(MessageType.req_LoadingComplete, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
     }
 
     public void ChangeState(uint suid , uint state , List<float> listData, Vector3 position , float angle )
@@ -193,7 +193,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = (MessageType)MessageType.kReqChangeCharState;
+        MessageType messageType = (MessageType)MessageType.req_ChangeCharState;
         ReqChangeCharState req = new ReqChangeCharState();
 
         req.nSuid = suid;
@@ -218,7 +218,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqUseSkill;
+        MessageType messageType = MessageType.req_UseSkill;
         ReqUseSkill req = new ReqUseSkill();
         req.CasterSuid = CasterSuid;
         req.SkillRange = SkillRange;
@@ -248,9 +248,9 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.kResRevival).ToString(), _cb);
+        _recver.AddCBDic(((MessageType)MessageType.res_Revival).ToString(), _cb);
 
-        MessageType messageType = MessageType.kReqRevival;
+        MessageType messageType = MessageType.req_Revival;
         ReqRevival req = new ReqRevival();
         req.UseCash = UseCash;        
 
@@ -263,7 +263,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqHpRegen;
+        MessageType messageType = MessageType.req_HpRegen;
         ReqHpRegen req = new ReqHpRegen();
         req.Suid = Suid;
         req.RegenHp = Hp;
@@ -277,7 +277,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqTakeDamage;
+        MessageType messageType = MessageType.req_TakeDamage;
         ReqTakeDamage req = new ReqTakeDamage();
         req.CasterSuid = CasterSuid;
         req.TargetSuid = TargetSuid;
@@ -293,7 +293,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqUseBuff;
+        MessageType messageType = MessageType.req_UseBuff;
         ReqUseBuff req = new ReqUseBuff();
         req.CasterSuid = CasterSuid;
         req.TargetSuid = TargetSuid;
@@ -322,7 +322,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqRemoveBuff;
+        MessageType messageType = MessageType.req_RemoveBuff;
         ReqRemoveBuff req = new ReqRemoveBuff();
         req.TargetSuid = TargetSuid;
         req.BuffId = BuffId;
@@ -341,7 +341,7 @@ public class MClient : Immortal<MClient>
         if (Owner == null || Owner.CharInfo == null)
             return;
 
-        MessageType messageType = MessageType.kReqStatUpdate;
+        MessageType messageType = MessageType.req_StatUpdate;
         ReqStatUpdate req = new ReqStatUpdate();
         // Only Suid, Def, MaxHp and CurrentHp are filled in; other UnitData fields keep their
         // defaults. The float stats are cast to uint, which drops fractions.
@@ -360,9 +360,9 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.kResChangeLeader).ToString(), _cb);
+        _recver.AddCBDic(((MessageType)MessageType.res_ChangeLeader).ToString(), _cb);
 
-        MessageType messageType = MessageType.kReqChangeLeader;
+        MessageType messageType = MessageType.req_ChangeLeader;
         ReqChangeLeader req = new ReqChangeLeader();
         req.Suid = Suid;
         // Leader changes send only the position, with the angle fixed at 0.
@@ -377,7 +377,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqChatting;
+        MessageType messageType = MessageType.req_Chatting;
         ReqChatting req = new ReqChatting();                
         // The chat payload travels as a JSON string inside the message, so whoever reads it has to
         // parse it back with the ChatDataInfo field names.
@@ -393,8 +393,8 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.kResGetRewardFieldReward).ToString(), _cb);
-        MessageType messageType = MessageType.kReqGetRewardFieldReward;
+        _recver.AddCBDic(((MessageType)MessageType.res_GetRewardFieldReward).ToString(), _cb);
+        MessageType messageType = MessageType.req_GetRewardFieldReward;
         ReqGetRewardFieldReward req = new ReqGetRewardFieldReward();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
@@ -405,7 +405,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqPosUpdate;
+        MessageType messageType = MessageType.req_PosUpdate;
         ReqPosUpdate req = new ReqPosUpdate();
         req.Suid = Owner.Suid;
         // Position is taken from the unit's transform at call time; the angle is fixed at 0.
@@ -421,8 +421,8 @@ public class MClient : Immortal<MClient>
     /// </summary>
     public void GetTowerOfGodRanking(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResGetTowerOfGodRanking).ToString(), _cb);
-        MessageType messageType = MessageType.kReqGetTowerOfGodRanking;
+        _recver.AddCBDic(((MessageType)MessageType.res_GetTowerOfGodRanking).ToString(), _cb);
+        MessageType messageType = MessageType.req_GetTowerOfGodRanking;
         ReqGetTowerOfGodRanking req = new ReqGetTowerOfGodRanking();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
@@ -430,8 +430,8 @@ public class MClient : Immortal<MClient>
 
     public void GetGuildTowerRanking(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResGetGuildTowerRanking).ToString(), _cb);
-        MessageType messageType = MessageType.kReqGetGuildTowerRanking;
+        _recver.AddCBDic(((MessageType)MessageType.res_GetGuildTowerRanking).ToString(), _cb);
+        MessageType messageType = MessageType.req_GetGuildTowerRanking;
         ReqGetGuildTowerRanking req = new ReqGetGuildTowerRanking();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
@@ -439,8 +439,8 @@ public class MClient : Immortal<MClient>
 
     public void UsePotion(uint ItemId , uint QuickSlot , RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResUsePotion).ToString(), _cb);
-        MessageType messageType = MessageType.kReqUsePotion;
+        _recver.AddCBDic(((MessageType)MessageType.res_UsePotion).ToString(), _cb);
+        MessageType messageType = MessageType.req_UsePotion;
         ReqUsePotion req = new ReqUsePotion();
         req.ItemId = ItemId;
         req.QuickSlot = QuickSlot;
@@ -453,7 +453,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = MessageType.kReqAddHp;
+        MessageType messageType = MessageType.req_AddHp;
         ReqAddHp req = new ReqAddHp();
         req.Suid = suid;
         req.AddHp = addhp;
@@ -464,8 +464,8 @@ public class MClient : Immortal<MClient>
 
     public void ItemMaking(uint TableId , uint MakingCount , bool UseCash , RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResItemMaking).ToString(), _cb);
-        MessageType messageType = MessageType.kReqItemMaking;
+        _recver.AddCBDic(((MessageType)MessageType.res_ItemMaking).ToString(), _cb);
+        MessageType messageType = MessageType.req_ItemMaking;
         ReqItemMaking req = new ReqItemMaking();
         req.MakingTableId = TableId;
         req.MakingCount = MakingCount;
@@ -476,8 +476,8 @@ public class MClient : Immortal<MClient>
 
     public void StoreBuy(uint StoreId , RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResStoreBuy).ToString(), _cb);
-        MessageType messageType = MessageType.kReqStoreBuy;
+        _recver.AddCBDic(((MessageType)MessageType.res_StoreBuy).ToString(), _cb);
+        MessageType messageType = MessageType.req_StoreBuy;
         ReqStoreBuy req = new ReqStoreBuy();
         req.StoreId = StoreId;
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -490,8 +490,8 @@ public class MClient : Immortal<MClient>
     /// </summary>
     public void TowerOfGodStoreBuy(uint StoreId, RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResStoreBuy).ToString(), _cb);
-        MessageType messageType = MessageType.kReqTowerOfGodStoreBuy;
+        _recver.AddCBDic(((MessageType)MessageType.res_StoreBuy).ToString(), _cb);
+        MessageType messageType = MessageType.req_TowerOfGodStoreBuy;
         ReqTowerOfGodStoreBuy req = new ReqTowerOfGodStoreBuy();
         req.StoreId = StoreId;
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -500,8 +500,8 @@ public class MClient : Immortal<MClient>
 
     public void ChangeQuickSlot(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResChangeQuickSlot).ToString(), _cb);
-        MessageType messageType = MessageType.kReqChangeQuickSlot;
+        _recver.AddCBDic(((MessageType)MessageType.res_ChangeQuickSlot).ToString(), _cb);
+        MessageType messageType = MessageType.req_ChangeQuickSlot;
         ReqChangeQuickSlot req = new ReqChangeQuickSlot();
         // Sends the five slots as they currently stand in NetData, so update
         // MMO_PotionQuickSlotData before calling.
@@ -516,8 +516,8 @@ public class MClient : Immortal<MClient>
 
     public void EnterTogetherGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResEnterTogetherGacha).ToString(), _cb);
-        MessageType messageType = MessageType.kReqEnterTogetherGacha;
+        _recver.AddCBDic(((MessageType)MessageType.res_EnterTogetherGacha).ToString(), _cb);
+        MessageType messageType = MessageType.req_EnterTogetherGacha;
         ReqEnterTogetherGacha req = new ReqEnterTogetherGacha();        
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
@@ -530,7 +530,7 @@ public class MClient : Immortal<MClient>
     {
         if (_gc == null)
             return;
-        MessageType messageType = MessageType.kReqExitTogetherGacha;
+        MessageType messageType = MessageType.req_ExitTogetherGacha;
         ReqExitTogetherGacha req = new ReqExitTogetherGacha();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
@@ -538,8 +538,8 @@ public class MClient : Immortal<MClient>
 
     public void GetTogetherGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResGetTogetherGacha).ToString(), _cb);
-        MessageType messageType = MessageType.kReqGetTogetherGacha;
+        _recver.AddCBDic(((MessageType)MessageType.res_GetTogetherGacha).ToString(), _cb);
+        MessageType messageType = MessageType.req_GetTogetherGacha;
         ReqGetTogetherGacha req = new ReqGetTogetherGacha();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
@@ -547,8 +547,8 @@ public class MClient : Immortal<MClient>
 
     public void SelectUnitGacha(List<uint> SelectUnitId, RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResSelectUnitGacha).ToString(), _cb);
-        MessageType messageType = MessageType.kReqSelectUnitGacha;
+        _recver.AddCBDic(((MessageType)MessageType.res_SelectUnitGacha).ToString(), _cb);
+        MessageType messageType = MessageType.req_SelectUnitGacha;
         ReqSelectUnitGacha req = new ReqSelectUnitGacha();
         // Ids are copied in order; duplicates are kept.
         for (int i = 0; i < SelectUnitId.Count; i++)
@@ -561,8 +561,8 @@ public class MClient : Immortal<MClient>
 
     public void GetSelectUnitGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResGetSelectUnitGacha).ToString(), _cb);
-        MessageType messageType = MessageType.kReqGetSelectUnitGacha;
+        _recver.AddCBDic(((MessageType)MessageType.res_GetSelectUnitGacha).ToString(), _cb);
+        MessageType messageType = MessageType.req_GetSelectUnitGacha;
         ReqGetSelectUnitGacha req = new ReqGetSelectUnitGacha();        
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);
@@ -570,8 +570,8 @@ public class MClient : Immortal<MClient>
 
     public void SelectAddUnitGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.kResSelectAddUnitGacha).ToString(), _cb);
-        MessageType messageType = MessageType.kReqSelectAddUnitGacha;
+        _recver.AddCBDic(((MessageType)MessageType.res_SelectAddUnitGacha).ToString(), _cb);
+        MessageType messageType = MessageType.req_SelectAddUnitGacha;
         ReqSelectAddUnitGacha req = new ReqSelectAddUnitGacha();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
         _gc._funSession.SendMessage(messageType, funmsg, TransportProtocol.kDefault, EncryptionType.kDefaultEncryption);

@@ -1,0 +1,46 @@
+using System;
+using goldenknightorigin_common;
+using UnityEngine;
+
+/// <summary>A unit on the field: a component on its GameObject.</summary>
+public class Unit : MonoBehaviour
+{
+    /// <summary>The unit's id on the game server.</summary>
+    public uint Suid;
+    /// <summary>The unit's current stats; null while it has none.</summary>
+    public UnitCharInfo CharInfo;
+
+    Transform _cachedTransform;
+
+    public Transform cachedTransform
+    {
+        get
+        {
+            if (_cachedTransform == null)
+                _cachedTransform = transform;
+            return _cachedTransform;
+        }
+    }
+}
+
+/// <summary>A unit in a realtime stage, with the data the game server knows it by.</summary>
+public class MMO_Unit : Unit
+{
+    public UnitData MainUnitData = new UnitData();
+}
+
+/// <summary>A unit's current stats.</summary>
+public class UnitCharInfo
+{
+    public float Def;
+    public int MaxHp;
+    public int Hp;
+
+    /// <summary>Writes the current stats into the server-side unit data.</summary>
+    public void SetMMOStatInfo(UnitData data)
+    {
+        data.Def = (uint)Def;
+        data.MaxHp = (uint)MaxHp;
+        data.CurrentHp = (uint)Math.Max(0, Hp);
+    }
+}
