@@ -485,7 +485,7 @@ public class MClient : Immortal<MClient>
     }
 
     /// <summary>
-    /// The reply is filed under kResStoreBuy, the same key StoreBuy uses, not under a
+    /// The reply is filed under res_StoreBuy, the same key StoreBuy uses, not under a
     /// tower-specific response type.
     /// </summary>
     public void TowerOfGodStoreBuy(uint StoreId, RecvHandler.MessageHandler _cb)

@@ -43,18 +43,14 @@ namespace Fun
         GameObject pump;
         volatile bool closed;
 
-        public TransportProtocol Protocol { get; }
-
+        /// <summary>The stand-in speaks TCP only, whatever protocol is asked for.</summary>
         public FunapiSession(string hostname, ushort port, TransportProtocol protocol, Action<FunMessage> onMessage, Action<SessionEventType> onEvent)
         {
             this.hostname = hostname;
             this.port = port;
-            Protocol = protocol == TransportProtocol.kDefault ? TransportProtocol.kTcp : protocol;
             this.onMessage = onMessage;
             this.onEvent = onEvent;
         }
-
-        public bool Connected => stream != null;
 
         /// <summary>Connects at once; kOpened or kConnectionFailed reaches the event callback on the next frame.</summary>
         public void Connect()

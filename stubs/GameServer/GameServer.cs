@@ -100,8 +100,12 @@ public class GameServer
                 Print("  -> " + replyKind + " " + Describe(reply));
             }
         }
-        catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is InvalidOperationException)
+        catch (Exception e) when (e is IOException || e is ObjectDisposedException)
         {
+        }
+        catch (Exception e)
+        {
+            Print("bad message, closing the connection: " + e.Message);
         }
         lock (clients)
             if (!clients.Remove(client))
