@@ -64,7 +64,11 @@ public static class Host
                     int frames = rest.Length > 0 ? int.Parse(rest[0]) : 1;
                     float dt = rest.Length > 1 ? float.Parse(rest[1], CultureInfo.InvariantCulture) : 0.1f;
                     for (int i = 0; i < frames; i++)
+                    {
+                        // A little real time a frame, so that server replies can arrive.
+                        System.Threading.Thread.Sleep(20);
                         Engine.Step(dt);
+                    }
                     Console.WriteLine("time " + Time.time.ToString("0.###", CultureInfo.InvariantCulture));
                     break;
                 case "print":
