@@ -26,7 +26,11 @@ public sealed class WebFixture : IDisposable
         PlayerPrefs.SetString("FCM_TOKEN", "tok");
     }
 
-    public void Dispose() => Server.Dispose();
+    public void Dispose()
+    {
+        Server.Dispose();
+        File.Delete(PlayerPrefs.Path);
+    }
 }
 
 [Collection("client")]
