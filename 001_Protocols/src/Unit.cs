@@ -3,7 +3,7 @@ using goldenknightorigin_common;
 using UnityEngine;
 
 /// <summary>A unit on the field: a component on its GameObject.</summary>
-public class Unit : MonoBehaviour
+public partial class Unit : MonoBehaviour
 {
     /// <summary>The unit's id on the game server.</summary>
     public uint Suid;
@@ -30,7 +30,7 @@ public class MMO_Unit : Unit
 }
 
 /// <summary>A unit's current stats.</summary>
-public class UnitCharInfo
+public partial class UnitCharInfo
 {
     public float Def;
     public int MaxHp;

@@ -309,20 +309,21 @@ public static class Host
         List<string> words = new List<string>();
         StringBuilder word = new StringBuilder();
         int depth = 0;
-        bool quoted = false;
+        bool quoted = false, hadQuote = false;
         foreach (char c in line.Trim())
         {
-            if (c == '"' && depth == 0) { quoted = !quoted; continue; }
+            if (c == '"' && depth == 0) { quoted = !quoted; hadQuote = true; continue; }
             if (!quoted && (c == '{' || c == '[')) depth++;
             if (!quoted && (c == '}' || c == ']')) depth--;
             if (c == ' ' && !quoted && depth == 0)
             {
-                if (word.Length > 0) { words.Add(word.ToString()); word.Clear(); }
+                if (word.Length > 0 || hadQuote) { words.Add(word.ToString()); word.Clear(); }
+                hadQuote = false;
                 continue;
             }
             word.Append(c);
         }
-        if (word.Length > 0) words.Add(word.ToString());
+        if (word.Length > 0 || hadQuote) words.Add(word.ToString());
         return words;
     }
 }
