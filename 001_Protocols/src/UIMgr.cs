@@ -5,7 +5,7 @@ using UnityEngine;
 /// Opens screens from their view files (Resources "UI/name") under one UI root and keeps them as
 /// a stack: the last one opened is the first UI, and Prev goes back from it.
 /// </summary>
-public class UIMgr : Immortal<UIMgr>
+public partial class UIMgr : Immortal<UIMgr>
 {
     GameObject root;
     List<UIBasePanel> stack = new List<UIBasePanel>();

@@ -118,12 +118,21 @@ public static class Host
             foreach (Component c in child.gameObject.GetComponents<Component>())
             {
                 if (c is UILabel label) Console.WriteLine(p + " [label] " + label.text);
-                else if (c is UISprite sprite) Console.WriteLine(p + " [sprite] " + sprite.spriteName);
+                else if (c is UISprite sprite) Console.WriteLine(p + " [sprite] " + sprite.spriteName + Tint(sprite));
                 else if (c is UIPanel panel && panel.alpha < 1) Console.WriteLine(p + " [panel] alpha " + panel.alpha.ToString("0.##", CultureInfo.InvariantCulture));
                 else if (c is UIProgressBar bar) Console.WriteLine(p + " [slider] " + bar.value.ToString("0.##", CultureInfo.InvariantCulture));
             }
             Print(child, p + "/");
         }
+    }
+
+    /// <summary>" tint r,g,b" (0-255) for a widget not drawn in plain white, else nothing.</summary>
+    static string Tint(UIWidget w)
+    {
+        Color c = w.color;
+        if (c.r == 1f && c.g == 1f && c.b == 1f)
+            return "";
+        return " tint " + Math.Round(c.r * 255) + "," + Math.Round(c.g * 255) + "," + Math.Round(c.b * 255);
     }
 
     /// <summary>invoke PATH Component.Method args: a method of a script on a screen object.</summary>
