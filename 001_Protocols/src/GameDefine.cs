@@ -4,7 +4,7 @@ using System.Globalization;
 /// What the requests tell the server about this build and device. Each value is set for the
 /// build (or by the login flow) and may be changed at run time.
 /// </summary>
-public static class GameDefine
+public static partial class GameDefine
 {
     /// <summary>The client's version, sent as clientVersionCode.</summary>
     public static string BuildVersion = "1.0.0";
