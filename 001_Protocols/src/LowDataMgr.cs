@@ -35,7 +35,7 @@ public static partial class LowDataMgr
     }
 }
 
-public class LocaleLowData
+public partial class LocaleLowData
 {
     public class DataInfo
     {

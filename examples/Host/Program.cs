@@ -271,10 +271,19 @@ public static class Host
         return t;
     }
 
-    /// <summary>A value for an open parameter: true/false, 12 (int), 12u (uint), 1.5f (float), Enum.Member, null, or text.</summary>
+    /// <summary>A value for an open parameter: true/false, 12 (int), 12u (uint), 1.5f (float), Enum.Member, null,
+    /// @PATH (the object at PATH under the UI root), @PATH:Script (that script on it), or text.</summary>
     static object ParseLiteral(string s)
     {
         if (s == "null") return null;
+        if (s.StartsWith("@") && s.Length > 1)
+        {
+            string[] at = s.Substring(1).Split(':');
+            GameObject go = Find(at[0]);
+            if (at.Length == 1) return go;
+            return go.GetComponents<Component>().FirstOrDefault(x => x.GetType().Name == at[1])
+                ?? throw new ArgumentException("no " + at[1] + " on " + at[0]);
+        }
         if (s == "true" || s == "false") return s == "true";
         if (int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) return i;
         if (s.EndsWith("u") && uint.TryParse(s.TrimEnd('u'), out uint u)) return u;
