@@ -39,6 +39,11 @@ public class MissionTests : IClassFixture<WebFixture>
     static List<string> Rows(MissionPanel panel) => panel.missionList.grid.GetComponentsInChildren<MissionContent>()
         .Select(r => r.MissionNameLabel.text + " " + r.CountLabel.text).ToList();
 
+    // A row's shown rewards as "icon count", with "(grade)" when its grade icon shows.
+    static IEnumerable<string> Rewards(MissionContent row) => row.RewardIconObjs.Where(o => o.activeSelf).Select(o =>
+        o.transform.Find("ContentIcon").GetComponent<UISprite>().spriteName + " " + o.transform.Find("ContentLabel").GetComponent<UILabel>().text
+        + (o.transform.Find("GradeIcon").gameObject.activeSelf ? " (" + o.transform.Find("GradeIcon").GetComponent<UISprite>().spriteName + ")" : ""));
+
     List<string> Requests(int from) => f.Server.Received.Skip(from).Select(r => r.Key + " " + r.Value).ToList();
 
     [Fact]
@@ -49,8 +54,7 @@ public class MissionTests : IClassFixture<WebFixture>
         Assert.Equal(new[] { "Stage runner Done", "Gold digger 1,200/3,000" }, Rows(panel));
         Assert.Equal("2", panel.ReceiveCountLabel.text);
         MissionContent row = panel.missionList.grid.GetComponentsInChildren<MissionContent>()[0];
-        Assert.Equal(new[] { "n_icon_exp_01", "n_icon_gold", "n_icon_ruby", "eq_sword_01" },   // five rewards, four slots
-            row.RewardIconObjs.Select(o => o.transform.Find("ContentIcon").GetComponent<UISprite>().spriteName));
+        Assert.Equal(new[] { "n_icon_exp_01 50", "n_icon_gold 500", "n_icon_ruby 20", "eq_sword_01 1" }, Rewards(row));   // five rewards, four slots
 
         int sent = f.Server.Received.Count;
         NGUIEvents.Click(panel.ReceiveBtn);
@@ -58,6 +62,9 @@ public class MissionTests : IClassFixture<WebFixture>
         Assert.Equal("2 missions received", Text("MissionAllReceivePanel/Msg"));
         Assert.Equal("Stage runner\nDaily login", Text("MissionAllReceivePanel/List"));
         Assert.Equal("Monster hunter 0/20", Rows(panel)[2]);       // the list was rebuilt with the quest the level opened
+        MissionContent hunter = panel.missionList.grid.GetComponentsInChildren<MissionContent>()[2];
+        Assert.Equal(new[] { "n_energy 10", "item_potion 3" }, Rewards(hunter));                 // an item sent by mail
+        Assert.Equal(Vector3.one * 0.8f, hunter.RewardIconObjs[1].transform.Find("ContentIcon").localScale);
         NGUIEvents.Click(Panel("MissionAllReceivePanel/ConfirmBtn"));  // no level-up: nothing follows
         Frames(1);
         Assert.Null(Panel("MissionAllReceivePanel"));
@@ -135,6 +142,7 @@ public class MissionTests : IClassFixture<WebFixture>
         NGUIEvents.Click(Panel("MissionRewardPanel/ReceiveBtn"));
         Assert.Equal(new[] { "/quest/clear {\"quest_id\":1001}", "/quest/add {\"quest_id_arr\":[1004],\"add_state_arr\":[0]}" }, Requests(sent));
         Assert.Equal(new[] { "Stage runner 4/10", "Big spender 0/5" }, Rows(panel));   // claimed quest gone, the next one in
+        Assert.Equal(new[] { "n_icon_gold 300", "eq_sword_01 1 (grade_3)" }, Rewards(panel.missionList.grid.GetComponentsInChildren<MissionContent>()[1]));
 
         var toast = Panel("MissionConfirmPanel").GetComponent<MissionConfirmPanel>();
         Assert.Equal("Reward received!", toast.guideLbl.text);
@@ -149,6 +157,15 @@ public class MissionTests : IClassFixture<WebFixture>
         Frames(3);
         Assert.Equal(1, called);
         Assert.True(toast == null);
+
+        // A mail reward: its icon and amount, and what it is on the extra line.
+        Quests((1005, 1, 20, 0));
+        OpenTab(1);
+        var hunter = Immortal<UIMgr>.instance.Root.GetComponentsInChildren<MissionContent>().First(r => r.questData.quest_id == 1005);
+        toast = UIMgr.Open("Mission/MissionConfirmPanel").GetComponent<MissionConfirmPanel>();
+        toast.Init("", hunter);
+        Assert.Equal("n_energy 10|item_potion 3", string.Join("|", toast.RewardIcon.Where(i => i.gameObject.activeSelf).Select((i, k) => i.spriteName + " " + toast.RewardLabel[k].text)));
+        Assert.Equal("Bonus: Small potion", toast.AddRewardLabel.text);
     }
 
     [Fact]
