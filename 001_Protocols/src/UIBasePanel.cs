@@ -9,7 +9,7 @@ public enum PrevReturnType
 /// <summary>
 /// Base of every screen. UIMgr.Open sets parameters, then runs Init and LateInit.
 /// </summary>
-public class UIBasePanel : MonoBehaviour
+public partial class UIBasePanel : MonoBehaviour
 {
     public object[] parameters = new object[0];
     public string uiName;

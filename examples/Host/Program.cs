@@ -137,6 +137,13 @@ public static class Host
         Component c = go.GetComponents<Component>().FirstOrDefault(x => x.GetType().Name == parts[0]);
         if (c == null)
             throw new ArgumentException("no " + parts[0] + " on " + go.name);
+        // A callback field (no values): it gets a callback that prints what it is called with.
+        FieldInfo field = c.GetType().GetField(parts[1]);
+        if (field != null && IsDelegate(field.FieldType) && args.Length == 0)
+        {
+            field.SetValue(c, Callback(field.FieldType, target));
+            return null;
+        }
         return CallMethod(c.GetType(), c, parts[1], args);
     }
 
@@ -171,7 +178,7 @@ public static class Host
         MethodInfo method = type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)
             .Where(m => m.Name == name && m.GetParameters().Count(p => !p.IsOptional && !IsDelegate(p.ParameterType)) <= args.Length
                         && m.GetParameters().Count(p => !IsDelegate(p.ParameterType)) >= args.Length)
-            .OrderByDescending(m => m.IsPublic).FirstOrDefault();
+            .OrderByDescending(m => m.IsPublic).ThenByDescending(m => Fits(m, args)).FirstOrDefault();
         if (method == null)
             throw new ArgumentException("no method " + type.Name + "." + name + " taking " + args.Length + " values");
         ParameterInfo[] ps = method.GetParameters();
@@ -187,6 +194,18 @@ public static class Host
                 values[i] = ps[i].DefaultValue;
         }
         return method.Invoke(target, values);
+    }
+
+    /// <summary>Whether every JSON object value names only fields of its parameter (picks among overloads).</summary>
+    static bool Fits(MethodInfo method, string[] args)
+    {
+        ParameterInfo[] ps = method.GetParameters().Where(p => !IsDelegate(p.ParameterType)).ToArray();
+        for (int i = 0; i < args.Length; i++)
+            if (args[i].StartsWith("{"))
+                foreach (JsonProperty p in JsonDocument.Parse(args[i]).RootElement.EnumerateObject())
+                    if (ps[i].ParameterType.GetMember(p.Name).Length == 0)
+                        return false;
+        return true;
     }
 
     static bool IsDelegate(Type t)

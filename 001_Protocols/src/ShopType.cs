@@ -1,0 +1,5 @@
+/// <summary>The shop's sections, as UIMgr.GoToShop opens them.</summary>
+public enum ShopType
+{
+    Cash = 1,
+}
