@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -8,6 +9,12 @@ public partial class UiOpenEvent : MonoBehaviour
 {
     public UITweener tween;
     public System.Action EndCallBack;
+    public List<GameObject> Units = new List<GameObject>();
+
+    public void AddUnits(params GameObject[] units)
+    {
+        Units.AddRange(units);
+    }
 
     void Start()
     {

@@ -3,6 +3,11 @@ using UnityEngine;
 /// <summary>The village screen; here, its mission notice.</summary>
 public partial class VillagePanel : UIBasePanel
 {
+    public enum eVillage
+    {
+        BuildMenu = 1,
+    }
+
     public GameObject MissionNotice;
 
     /// <summary>Shows the mission notice while any mission is finished and not received.</summary>
