@@ -299,7 +299,7 @@ public class MineShopTests : IClassFixture<WebFixture>
         Click(go, "BuyButton");
         Click(First, "OkButton");
         Assert.Equal(new[] { "ios_relay_ruby_300" }, asked);
-        Assert.Equal("Bought. The reward was sent to your mailbox.", Text(First, "Message"));
+        Assert.Equal("Bought. The reward was sent to your mailbox.", Text(First, "Msg"));
         Assert.Equal("Sold out (1/1)", Text(go, "LimitLabel"));
         Assert.Equal(before, Requests);
     }
