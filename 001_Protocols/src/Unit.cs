@@ -24,7 +24,7 @@ public partial class Unit : MonoBehaviour
 }
 
 /// <summary>A unit in a realtime stage, with the data the game server knows it by.</summary>
-public class MMO_Unit : Unit
+public partial class MMO_Unit : Unit
 {
     public UnitData MainUnitData = new UnitData();
 }
@@ -32,8 +32,6 @@ public class MMO_Unit : Unit
 /// <summary>A unit's current stats.</summary>
 public partial class UnitCharInfo
 {
-    public float Def;
-    public int MaxHp;
     public int Hp;
 
     /// <summary>Writes the current stats into the server-side unit data.</summary>

@@ -16,6 +16,8 @@ using UnityEngine;
 public static class Host
 {
     static readonly Assembly Client = typeof(UIMgr).Assembly;
+    /// <summary>The scene objects made by spawn, found by name as the first step of an object path.</summary>
+    static readonly List<GameObject> Spawned = new List<GameObject>();
 
     public static int Main(string[] args)
     {
@@ -84,6 +86,19 @@ public static class Host
                     Set(rest[0], rest[1]);
                     Console.WriteLine("set " + rest[0]);
                     break;
+                case "get":
+                    var (holder, member) = Walk(rest[0]);
+                    Console.WriteLine(rest[0] + " = " + Show(GetValue(member, holder)));
+                    break;
+                case "spawn":
+                    GameObject template = Resources.Load(rest[0]) as GameObject;
+                    if (template == null)
+                        throw new ArgumentException("no view file " + rest[0]);
+                    GameObject spawned = UnityEngine.Object.Instantiate(template);
+                    spawned.name = rest.Length > 1 ? rest[1] : template.name;
+                    Spawned.Add(spawned);
+                    Console.WriteLine("spawned " + spawned.name);
+                    break;
                 default:
                     Console.WriteLine("unknown command " + words[0]);
                     break;
@@ -103,9 +118,15 @@ public static class Host
             Console.WriteLine("returned " + Show(result));
     }
 
+    /// <summary>An object by its path under the UI root, or else from a spawned object's name; a leading @ is dropped.</summary>
     static GameObject Find(string path)
     {
+        path = path.TrimStart('@');
         Transform t = Immortal<UIMgr>.instance.Root.transform.Find(path);
+        string first = path.Split('/')[0];
+        GameObject scene = Spawned.LastOrDefault(g => g != null && g.name == first);
+        if (t == null && scene != null)
+            t = scene.transform.Find(path.Substring(first.Length));
         if (t == null)
             throw new ArgumentException("no object " + path);
         return t.gameObject;
@@ -223,31 +244,64 @@ public static class Host
     /// <summary>set Class.member[.member…] value: a static member, or one reached from the class's singleton.</summary>
     static void Set(string path, string value)
     {
-        string[] parts = path.Split('.');
-        Type type = FindType(parts[0]);
-        object target = null;
-        int i = 1;
-        if (GetMember(type, parts[1]) is MemberInfo first && !IsStatic(first))
-            target = Instance(type);
-        for (; i < parts.Length - 1; i++)
-        {
-            MemberInfo m = GetMember(type, parts[i]);
-            target = GetValue(m, target);
-            type = target.GetType();
-        }
-        MemberInfo last = GetMember(type, parts[parts.Length - 1]);
+        var (target, last) = Walk(path);
         Type valueType = last is FieldInfo f ? f.FieldType : ((PropertyInfo)last).PropertyType;
         object v = Convert(value, valueType);
         if (last is FieldInfo field) field.SetValue(target, v);
         else ((PropertyInfo)last).SetValue(target, v);
     }
 
+    /// <summary>
+    /// The last member of Class.member[.member…] (static, or reached from the class's singleton) or of
+    /// @OBJECT.Component.member[.member…] (reached from a component of an object), and what holds it.
+    /// </summary>
+    static (object, MemberInfo) Walk(string path)
+    {
+        string[] parts = path.Split('.');
+        object target = null;
+        Type type;
+        int i = 1;
+        if (parts[0].StartsWith("@"))
+        {
+            GameObject go = Find(parts[0]);
+            target = go.GetComponents<Component>().FirstOrDefault(c => IsNamed(c.GetType(), parts[1]));
+            if (target == null)
+                throw new ArgumentException("no " + parts[1] + " on " + go.name);
+            type = target.GetType();
+            i = 2;
+        }
+        else
+        {
+            type = FindType(parts[0]);
+            if (GetMember(type, parts[1]) is MemberInfo first && !IsStatic(first))
+                target = Instance(type);
+        }
+        for (; i < parts.Length - 1; i++)
+        {
+            MemberInfo m = GetMember(type, parts[i]);
+            target = GetValue(m, target);
+            type = target.GetType();
+        }
+        return (target, GetMember(type, parts[parts.Length - 1]));
+    }
+
+    static bool IsNamed(Type type, string name)
+    {
+        for (Type t = type; t != null; t = t.BaseType)
+            if (t.Name == name)
+                return true;
+        return false;
+    }
+
     static MemberInfo GetMember(Type type, string name)
     {
-        MemberInfo m = type.GetMember(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy).FirstOrDefault();
-        if (m == null)
-            throw new ArgumentException("no member " + type.Name + "." + name);
-        return m;
+        for (Type t = type; t != null; t = t.BaseType)
+        {
+            MemberInfo m = t.GetMember(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy).FirstOrDefault();
+            if (m != null)
+                return m;
+        }
+        throw new ArgumentException("no member " + type.Name + "." + name);
     }
 
     static bool IsStatic(MemberInfo m)
@@ -292,11 +346,17 @@ public static class Host
         return s;
     }
 
-    /// <summary>Text to a value of type t: numbers, bools, enums by name, text, or JSON for anything else.</summary>
+    /// <summary>Text to a value of type t: numbers, bools, enums by name, text, @OBJECT (the object, or its component of type t), or JSON for anything else.</summary>
     static object Convert(string s, Type t)
     {
         if (s == "null") return null;
         if (t == typeof(string)) return s;
+        if (s.StartsWith("@") && typeof(UnityEngine.Object).IsAssignableFrom(t))
+        {
+            GameObject go = Find(s);
+            if (t == typeof(GameObject)) return go;
+            return go.GetComponent(t) ?? throw new ArgumentException("no " + t.Name + " on " + go.name);
+        }
         if (t == typeof(object)) return ParseLiteral(s);
         if (t.IsEnum) return Enum.Parse(t, s.Substring(s.LastIndexOf('.') + 1));
         if (t.IsPrimitive) return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);

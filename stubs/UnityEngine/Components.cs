@@ -34,14 +34,27 @@ namespace UnityEngine
         public Vector3 ScreenToWorldPoint(Vector3 position) => position;
     }
 
-    // Plays named clips (listed in clips); a clip counts as playing for clipLength seconds of frames.
+    // Plays named clips (listed in clips); a clip counts as playing for clipLength seconds of frames,
+    // run at its state's speed.
     public class Animation : Behaviour
     {
         public List<string> clips = new List<string>();
         public float clipLength = 1f;
+        readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
         string current;
         float elapsed;
         bool playing;
+
+        // The state of a listed clip, or null.
+        public AnimationState this[string name]
+        {
+            get
+            {
+                if (name == null || !clips.Contains(name)) return null;
+                if (!states.TryGetValue(name, out var state)) states[name] = state = new AnimationState { name = name };
+                return state;
+            }
+        }
 
         public bool isPlaying => playing;
 
@@ -66,9 +79,15 @@ namespace UnityEngine
         void Update()
         {
             if (!playing) return;
-            elapsed += Time.deltaTime;
+            elapsed += Time.deltaTime * (this[current]?.speed ?? 1f);
             if (elapsed >= clipLength) playing = false;
         }
+    }
+
+    public class AnimationState
+    {
+        public string name;
+        public float speed = 1f;
     }
 
     public class Collider : Component

@@ -26,6 +26,16 @@ namespace UnityEngine
 
         public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
 
+        // This vector scaled to length 1; zero when it is (nearly) zero.
+        public Vector3 normalized
+        {
+            get
+            {
+                float m = magnitude;
+                return m > 1e-5f ? this / m : zero;
+            }
+        }
+
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
         public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
@@ -66,6 +76,13 @@ namespace UnityEngine
             a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
 
         internal static Quaternion Conjugate(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
+
+        // v turned by q.
+        internal static Vector3 Rotate(Quaternion q, Vector3 v)
+        {
+            var r = Mul(Mul(q, new Quaternion(v.x, v.y, v.z, 0f)), Conjugate(q));
+            return new Vector3(r.x, r.y, r.z);
+        }
 
         public override string ToString() => string.Format(CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1}, {3:F1})", x, y, z, w);
     }

@@ -4,7 +4,8 @@
 //   "components": [ { "type": "UILabel", "fields": { "text": "Hello", "Target": "@Panel/Title" } } ],
 //   "children": [ { ...same shape... } ] }   (everything but "name" optional)
 // Field values: numbers, bools, strings, enum names, arrays / List<T> of those, Vector2/Vector3/Color as arrays,
-// and references "@path" from the view's root ("@" is the root) to a GameObject, Transform or component.
+// references "@path" from the view's root ("@" is the root) to a GameObject, Transform or component,
+// and objects { "member": value } for fields of a plain class type.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -209,6 +210,18 @@ namespace UnityEngine
                 var list = (IList)Activator.CreateInstance(t);
                 foreach (var x in v.EnumerateArray()) list.Add(Convert(x, t.GetGenericArguments()[0], root, file));
                 return list;
+            }
+            // A plain class (the engine's serializable classes): a new one, its members set like a component's fields.
+            if (t.IsClass && v.ValueKind == JsonValueKind.Object && t.GetConstructor(Type.EmptyTypes) != null)
+            {
+                var obj = Activator.CreateInstance(t);
+                foreach (var p in v.EnumerateObject())
+                {
+                    var member = FindMember(t, p.Name) ?? throw new FormatException(t.Name + " has no settable field '" + p.Name + "'");
+                    if (member is FieldInfo f) f.SetValue(obj, Convert(p.Value, f.FieldType, root, file));
+                    else ((PropertyInfo)member).SetValue(obj, Convert(p.Value, ((PropertyInfo)member).PropertyType, root, file));
+                }
+                return obj;
             }
             throw new NotSupportedException("a " + t.Name + " cannot be set from a view file");
         }

@@ -41,6 +41,9 @@ namespace UnityEngine
             set => m_LocalRotation = (object)m_Parent == null ? value : Quaternion.Mul(Quaternion.Conjugate(m_Parent.rotation), value);
         }
 
+        // The object's blue axis (local +z) in world space.
+        public Vector3 forward => Quaternion.Rotate(rotation, new Vector3(0f, 0f, 1f));
+
         internal Vector3 WorldScale()
         {
             if ((object)m_Parent == null) return m_LocalScale;
