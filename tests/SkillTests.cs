@@ -185,6 +185,26 @@ public class SkillTests : IDisposable
     }
 
     [Fact]
+    public void EffectSkillHitsTheEnemiesEnteringItsEffectsTriggers()
+    {
+        var knight = Spawn<Pc>("Knight", 0, 0, 1, 1);
+        Unit goblin = Goblin(0, 2), other = Goblin(0, 3);
+        SkillAbility.ActiveSkill(new Ability { unitIdx = 1, skillIdx = 1, skillType = 5, applyTarget = 1, eCount = 1, baseFactor = 1, factorRate = 1, radius = 2, targetEffect = "Fx_Slash", callBuffIdx = 7 }, knight);
+        var trigger = goblin.GetComponentInChildren<ForwardTriggerEvent>();   // on the nearest only
+        Assert.True(trigger.GetComponent<Collider>().isTrigger);
+        Assert.Null(other.GetComponentInChildren<ForwardTriggerEvent>());
+
+        // What the engine does when colliders enter: each enemy is hit once and gets the called buff (MaxHp +20%).
+        var enter = typeof(ForwardTriggerEvent).GetMethod("OnTriggerEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        foreach (Unit u in new[] { other, other, knight })
+            enter.Invoke(trigger, new object[] { u.gameObject.AddComponent<BoxCollider>() });
+        Assert.Equal((1200, 1000 - 450 + 200), (other.CharInfo.MaxHp, other.CharInfo.Hp));
+        Assert.Equal(2000, knight.CharInfo.Hp);
+        Frames(11);                                                            // the effect lasts a second
+        Assert.Null(goblin.GetComponentInChildren<ForwardTriggerEvent>());
+    }
+
+    [Fact]
     public void DamageRulesDefenceImmunityCriticalAndReflection()
     {
         var knight = Spawn<Pc>("Knight", 0, 0, 1, 1);

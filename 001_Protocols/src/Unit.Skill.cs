@@ -41,12 +41,12 @@ public partial class Unit
         return target;
     }
 
-    void Awake()
+    protected virtual void Awake()
     {
         G_GameInfo.CharacterMgr.allUnitList.Add(this);
     }
 
-    void OnDestroy()
+    protected virtual void OnDestroy()
     {
         G_GameInfo.CharacterMgr.allUnitList.Remove(this);
     }
@@ -169,11 +169,11 @@ public partial class Unit
     }
 
     /// <summary>
-    /// Spawns the effect view file Resources/Effect/effectName at the given place (the unit, when none),
-    /// under attachTo when given, scaled by scale; onSpawned gets its transform. Unless loop, it is gone
-    /// after lifeTime seconds.
+    /// Spawns the effect view file Resources/Effect/effectName under parent (following it; in the world
+    /// when null), at the place at (else where the parent, or this unit, is), scaled by scale;
+    /// onSpawned gets its transform. Unless loop, it is gone after lifeTime seconds.
     /// </summary>
-    public void SpawnEffect(string effectName, float lifeTime, Transform at, Transform attachTo, bool loop, Action<Transform> onSpawned, float scale)
+    public void SpawnEffect(string effectName, float lifeTime, Transform parent, Transform at, bool loop, Action<Transform> onSpawned, float scale)
     {
         GameObject template = Resources.Load("Effect/" + effectName) as GameObject;
         if (template == null)
@@ -181,8 +181,8 @@ public partial class Unit
             Debug.LogWarning("No effect " + effectName);
             return;
         }
-        GameObject effect = Object.Instantiate(template, attachTo);
-        effect.transform.position = at != null ? at.position : cachedTransform.position;
+        GameObject effect = Object.Instantiate(template, parent);
+        effect.transform.position = at != null ? at.position : parent != null ? parent.position : cachedTransform.position;
         effect.transform.localScale = effect.transform.localScale * scale;
         if (onSpawned != null)
             onSpawned(effect.transform);
