@@ -1,20 +1,10 @@
-using System;
-
 /// <summary>
-/// A plain singleton of a manager T that keeps objects of kind U; the class may keep its constructor
-/// private.
+/// The singleton of a manager T that keeps objects of kind U: the same instance as Singleton&lt;T&gt;.
 /// </summary>
 public class Singleton<T, U> where T : class
 {
-    static T _instance;
-
     public static T instance
     {
-        get
-        {
-            if (_instance == null)
-                _instance = (T)Activator.CreateInstance(typeof(T), true);
-            return _instance;
-        }
+        get { return Singleton<T>.instance; }
     }
 }
