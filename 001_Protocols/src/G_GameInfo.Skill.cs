@@ -1,5 +1,5 @@
 /// <summary>The game being played: its mode and its units.</summary>
-public static partial class G_GameInfo
+public partial class G_GameInfo
 {
     /// <summary>0 while no game mode runs (buff skills then do nothing).</summary>
     public static int GameMode;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>The game's shared services.</summary>
-public static partial class G_GameInfo
+public partial class G_GameInfo : MonoBehaviour
 {
     /// <summary>
     /// Spawns the effect name (the view file Resources/Effect/name) under parent (none: at the top),

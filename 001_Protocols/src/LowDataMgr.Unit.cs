@@ -30,7 +30,7 @@ public static partial class LowDataMgr
     }
 }
 
-public class UnitLowData
+public partial class UnitLowData
 {
     public class DataInfo
     {
@@ -41,7 +41,7 @@ public class UnitLowData
         public byte property;
     }
 
-    public class GradeInfo
+    public partial class GradeInfo
     {
         public uint id;
         public int grade;
@@ -50,9 +50,9 @@ public class UnitLowData
     }
 }
 
-public class ResourceLowData
+public partial class ResourceLowData
 {
-    public class UnitInfo
+    public partial class UnitInfo
     {
         public uint id;
         /// <summary>The model: the view file Resources/Character/prefab.json.</summary>

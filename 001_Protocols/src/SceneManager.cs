@@ -14,6 +14,7 @@ public enum _ACTION
     GO_MINE,
     GO_MINE_PVP,
     GO_LOGIN,
+    GO_TOWN,
 }
 
 /// <summary>
@@ -41,5 +42,15 @@ public class SceneManager : Immortal<SceneManager>
         LastAction = action;
         LobbyFrom = state;
         Debug.Log("scene action " + action + " in the lobby, from " + state);
+    }
+
+    /// <summary>The value the last lobby action carried (0: none).</summary>
+    public uint LobbyValue;
+
+    /// <summary>Leaves state for the lobby, which then carries out action with value (0: none).</summary>
+    public void LobbyActionEvent(_STATE state, _ACTION action, uint value)
+    {
+        LobbyValue = value;
+        LobbyActionEvent(state, action);
     }
 }
