@@ -11,6 +11,7 @@ public class AssetInfoPanel : MonoBehaviour
     {
         None = 0,
         Other = 1,
+        Guild = 2,
     }
 
     public UILabel TitleLabel;

@@ -2,4 +2,5 @@
 public enum DailyTicketType
 {
     Mine = 1,
+    Guild = 2,
 }

@@ -10,7 +10,9 @@ public partial class NetData
     public class DailyTicket
     {
         public DailyTicketType daily_ticket_type;
-        public uint daily_ticket_cnt;
+        public ushort daily_ticket_cnt;
+        /// <summary>Refills bought with rubies today.</summary>
+        public ushort daily_ruby_cnt;
     }
 
     /// <summary>What the last mine match looted: an amount of each asset and which essence.</summary>

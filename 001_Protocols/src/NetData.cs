@@ -33,7 +33,7 @@ public partial class NetData : Immortal<NetData>
     {
     }
 
-    public class GuildInfoData
+    public partial class GuildInfoData
     {
         public GuildData guildData = new GuildData();
         public List<GuildDonationHistory> donationHistoryList = new List<GuildDonationHistory>();

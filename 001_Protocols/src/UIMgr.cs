@@ -33,6 +33,10 @@ public partial class UIMgr : Immortal<UIMgr>
             Debug.LogError("UIMgr.Open: no view file for " + name);
             return null;
         }
+        // The asset bar over the screens is there once: opening it again gives the open one.
+        Transform bar = Root.transform.Find(template.name);
+        if (template.GetComponent<AssetInfoPanel>() != null && bar != null)
+            return bar.gameObject;
         GameObject go = Object.Instantiate(template, Root.transform);
         go.name = name.Substring(name.LastIndexOf('/') + 1);
         UIBasePanel panel = go.GetComponent<UIBasePanel>();

@@ -132,7 +132,7 @@ public static class Host
         return t.gameObject;
     }
 
-    /// <summary>The text of every active label, sprite, panel and slider under t.</summary>
+    /// <summary>The text of every active and enabled label, sprite, panel and slider under t.</summary>
     static void Print(Transform t, string path)
     {
         foreach (Transform child in t)
@@ -142,6 +142,8 @@ public static class Host
             string p = path + child.name;
             foreach (Component c in child.gameObject.GetComponents<Component>())
             {
+                if (c is Behaviour b && !b.enabled)
+                    continue;
                 if (c is UILabel label) Console.WriteLine(p + " [label] " + label.text);
                 else if (c is UISprite sprite) Console.WriteLine(p + " [sprite] " + sprite.spriteName + Tint(sprite));
                 else if (c is UIPanel panel && panel.alpha < 1) Console.WriteLine(p + " [panel] alpha " + panel.alpha.ToString("0.##", CultureInfo.InvariantCulture));
@@ -354,10 +356,14 @@ public static class Host
     }
 
     /// <summary>A value for an open parameter: true/false, 12 (int), 12u (uint), 1.5f (float), Enum.Member, null,
-    /// @PATH (the object at PATH under the UI root), @PATH:Script (that script on it), or text.</summary>
+    /// @PATH (the object at PATH under the UI root), @PATH:Script (that script on it), Type{JSON} (a value of that
+    /// type filled from the JSON), or text.</summary>
     static object ParseLiteral(string s)
     {
         if (s == "null") return null;
+        int brace = s.IndexOf('{');
+        if (brace > 0 && s.EndsWith("}"))
+            return JsonSerializer.Deserialize(s.Substring(brace), FindType(s.Substring(0, brace)), new JsonSerializerOptions { IncludeFields = true });
         if (s.StartsWith("@") && s.Length > 1)
         {
             string[] at = s.Substring(1).Split(':');
