@@ -11,18 +11,9 @@ public class CampsContent : MonoBehaviour
     public UILabel HolderLabel;
     public UILabel CountLabel;
 
-    public int CampIdx;
-    public NetData.GuildDefenseTerritoryData DefData;
-    public GuildWarCampsPanel Panel;
-    public GuildLowData.LandDataInfo LandInfo;
-
     /// <summary>Shows camp idx (camp id idx + 1) of the territory land, held as defData says (null: nobody).</summary>
     public void CampsSetting(int idx, NetData.GuildDefenseTerritoryData defData, GuildWarCampsPanel panel, GuildLowData.LandDataInfo land)
     {
-        CampIdx = idx;
-        DefData = defData;
-        Panel = panel;
-        LandInfo = land;
         gameObject.name = "Camp" + idx;
 
         uint campId = (uint)idx + 1;

@@ -9,14 +9,11 @@ public class CharUI
     public UISprite gradeIcon;
     public UIProgressBar expBar;
 
-    /// <summary>The side the unit fought for.</summary>
-    public PlayerController Owner;
     public Pc Unit;
     bool showExp;
 
     public void Init(PlayerController owner, Pc unit, bool showExp)
     {
-        Owner = owner;
         Unit = unit;
         this.showExp = showExp;
     }

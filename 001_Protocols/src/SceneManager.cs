@@ -36,21 +36,15 @@ public class SceneManager : Immortal<SceneManager>
         Debug.Log("scene action " + action);
     }
 
-    /// <summary>Leaves state for the lobby, which then carries out action.</summary>
-    public void LobbyActionEvent(_STATE state, _ACTION action)
-    {
-        LastAction = action;
-        LobbyFrom = state;
-        Debug.Log("scene action " + action + " in the lobby, from " + state);
-    }
-
     /// <summary>The value the last lobby action carried (0: none).</summary>
     public uint LobbyValue;
 
     /// <summary>Leaves state for the lobby, which then carries out action with value (0: none).</summary>
-    public void LobbyActionEvent(_STATE state, _ACTION action, uint value)
+    public void LobbyActionEvent(_STATE state, _ACTION action, uint value = 0)
     {
+        LastAction = action;
+        LobbyFrom = state;
         LobbyValue = value;
-        LobbyActionEvent(state, action);
+        Debug.Log("scene action " + action + " in the lobby, from " + state);
     }
 }
