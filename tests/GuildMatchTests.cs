@@ -126,6 +126,27 @@ public class GuildMatchTests
     }
 
     [Fact]
+    public void S6_cards_stand_in_their_own_round_whatever_order_the_units_come_in()
+    {
+        Net.GuildDeckList = new List<uint> { 11, 12, 13, 14 };
+        Net.guildTargetDeffenseDeckInfo = new NetData.GuildDeckInfo { guild_pc_gsn_4 = 24 };
+        Pc archer = Unit(14, 0, 102, 2);                                  // round 2 comes first
+        Unit(11, 0); Unit(24, 1, 102, 2);                                 // the enemy has no round 1
+        GameObject go = UIMgr.Open("GuildMatchPanel");
+
+        Assert.Equal("Knight", Text(go, "MyTeam/Round1/Card1/Name"));
+        Assert.Equal("Archer", Text(go, "MyTeam/Round2/Card1/Name"));
+        Assert.Equal("Archer", Text(go, "EnemyTeam/Round2/Card1/Name"));
+        Assert.False(At(go, "EnemyTeam/Round1/Card1").activeSelf);
+
+        go.GetComponent<GuildMatchPanel>().SetTeamGroup(1);
+        archer.CharInfo.Hp = 0;
+        Frames(1);
+        Assert.Equal(0f, Bar(go, "MyTeam/Round2/Card1/HpSlider"));
+        Assert.True(At(go, "MyTeam/Round2/Card1/Blind").activeSelf);
+    }
+
+    [Fact]
     public void S7_result_shows_the_won_or_lost_text_and_units_by_slot_and_exit_goes_to_town()
     {
         Unit(1, 0); Unit(2, 0, 102, 2, 7);

@@ -169,10 +169,10 @@ public class GuildMatchPanel : UIBasePanel {
 	}
 	void UnitCardSetting() {
 		foreach (KeyValuePair<byte, Dictionary<byte, List<Unit>>> item in UnitDic) {
-			// tI advances three slots for every round visited, even when the round has fewer
-			// units, so a short round leaves its remaining cards untouched.
-			int tI = 0;
 			foreach (KeyValuePair<byte, List<Unit>> info in item.Value) {
+				// tI starts at the round's own three slots, even when the round has fewer
+				// units, so a short round leaves its remaining cards untouched.
+				int tI = info.Key * 3;
 				for (int i = 0; i < 3; i++) {
 					if (i < info.Value.Count) {
 						CardSetting(item.Key, info.Key, tI, info.Value[i]);
