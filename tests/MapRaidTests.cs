@@ -61,6 +61,8 @@ public class MapRaidTests
         Assert.Equal(new[] { false, false, true }, Array.ConvertAll(map._MapObjects, m => m.Lock));
         Assert.Equal("Frozen Keep", Text("MapSelectPanel/MainPanel/MapList/Grid/Map3/Name"));
         Assert.Equal("GGG GW- ---", Dots(1) + " " + Dots(2) + " " + Dots(3));
+        Assert.True(map.pointLight.activeInHierarchy);           // the current dot is in area 2, not the last
+        Assert.Equal("Map2", map.pointLight.transform.parent.parent.parent.parent.name);
         Assert.False(map.LastStageButton.activeSelf);
         Assert.False(map.HottimeIcon.gameObject.activeSelf);
 
@@ -84,8 +86,10 @@ public class MapRaidTests
         Assert.Equal("n_btn_c_03", map.StageLevelBtn.GetComponent<UISprite>().spriteName);
         Assert.Equal(2, PlayerPrefs.GetInt("knight_SingleStageLevel"));
         Assert.Equal("--- --- ---", Dots(1) + " " + Dots(2) + " " + Dots(3));
+        Assert.False(map.pointLight.activeSelf);
         NGUIEvents.Click(map.StageLevelBtn);
         Assert.Equal(1, PlayerPrefs.GetInt("knight_SingleStageLevel"));
+        Assert.True(map.pointLight.activeSelf);
     }
 
     [Fact]

@@ -464,9 +464,10 @@ public class MapSelectPanel : UIBasePanel
 
 	private void ViewMapPoint(Transform _parent, int _mapNumber)
 	{
-		// Turned off first on each call. It is turned on again only on level 1, at the current
-		// stage's dot.
-		pointLight.SetActive(false);
+		// Turned off while no current-stage marker has been found yet. It is turned on again only
+		// on level 1, at the current stage's dot.
+		if (bCurStage == false)
+			pointLight.SetActive(false);
 
 		Transform _transform = _parent.Find("Center");
 		if (_transform != null)
