@@ -189,5 +189,12 @@ public class MissionTests : IClassFixture<WebFixture>
         NGUIEvents.Click(Panel("MissionCompletePanel/PanelCloseBtn"));
         Frames(1);
         Assert.True(go == null);
+
+        // Energy and mail rewards get no slot here.
+        Quests((1005, 1, 20, 0));
+        OpenTab(1);
+        var hunter = Immortal<UIMgr>.instance.Root.GetComponentsInChildren<MissionContent>().First(r => r.questData.quest_id == 1005);
+        UIMgr.Open("Mission/MissionCompletePanel", hunter, 1005u);
+        Assert.Equal("", Slots());
     }
 }

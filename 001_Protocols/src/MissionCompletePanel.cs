@@ -37,7 +37,7 @@ public class MissionCompletePanel : UIBasePanel
 		ConfirmBtn = Find<UIButton>("ConfirmBtn");
 		CloseBtn = Find<UIButton>("PanelCloseBtn");
 
-		// All four slots start hidden, and LateInit turns on one slot per reward type, so quests
+		// All four slots start hidden, and LateInit turns on one slot per shown reward type, so quests
 		// with fewer rewards leave the rest hidden.
 		for(int i = 0 ; i < RewardIcon.Length; i++)
 		{
@@ -104,6 +104,11 @@ public class MissionCompletePanel : UIBasePanel
 				RewardIcon[i].spriteName = LowDataMgr.GetItemLowdata(questinfo.rewardItem).icon;
 				RewardLabel[i].text = questinfo.rewardItemCount.ToString();
 				break;
+			default:
+				// Types with no icon or amount here get no slot.
+				RewardIcon[i].gameObject.SetActive(false);
+				RewardLabel[i].gameObject.SetActive(false);
+				continue;
 			}
 
 			RewardIcon[i].MakePixelPerfect();
