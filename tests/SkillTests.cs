@@ -69,6 +69,11 @@ public class SkillTests : IDisposable
         Assert.Equal(650f, knight.CharInfo.Atk);
         Frames(2);
         Assert.Equal(500f, knight.CharInfo.Atk);
+
+        // Skill 3 has no action row: its self buff still takes, and pushes nobody.
+        SkillAbility.ActiveSkill(BuffSkill(2, skill: 3), knight);
+        Assert.Equal(600f, knight.CharInfo.Atk);
+        Assert.Equal(5.5f, g[0].transform.position.z);
     }
 
     [Fact]

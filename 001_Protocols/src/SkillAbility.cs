@@ -368,6 +368,11 @@ public class SkillAbility
                         {
                             List<Unit> enemyList = GetTargetList(1, _Caster);
                             SkillTablesLowData.ActionInfo action = LowDataMgr.GetSkillAction(_ability.unitIdx, (int)_ability.skillIdx);
+                            if (action == null)
+                            {
+                                break;
+                            }
+
                             float pushRange = (ushort)(_ability.radius + action.range);
                             for (int i = 0; i < enemyList.Count; i++)
                             {
