@@ -68,7 +68,7 @@ public class MClient : Immortal<MClient>
     {
         // The callback is registered before the request goes out so it is in place when the reply
         // arrives. This method reads _gc directly, so StartGame must have run first.
-        _recver.AddCBDic(((MessageType)MessageType.res_Login).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_Login.ToString(), _cb);
 
         ReqLogin req = new ReqLogin();
                 
@@ -88,7 +88,7 @@ public class MClient : Immortal<MClient>
 
     public void GetChannel(uint StageType, RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_GetChannel).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_GetChannel.ToString(), _cb);
         
         ReqGetChannel req = new ReqGetChannel();        
         req.StageType = StageType;
@@ -118,7 +118,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.res_EnterStage).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_EnterStage.ToString(), _cb);
 
         ReqEnterStage req = new ReqEnterStage();
         req.StageType = StageType;
@@ -172,7 +172,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.res_LoadingComplete).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_LoadingComplete.ToString(), _cb);
 
         ReqLoadingComplete req = new ReqLoadingComplete();
 
@@ -193,7 +193,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        MessageType messageType = (MessageType)MessageType.req_ChangeCharState;
+        MessageType messageType = MessageType.req_ChangeCharState;
         ReqChangeCharState req = new ReqChangeCharState();
 
         req.nSuid = suid;
@@ -248,7 +248,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.res_Revival).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_Revival.ToString(), _cb);
 
         MessageType messageType = MessageType.req_Revival;
         ReqRevival req = new ReqRevival();
@@ -360,7 +360,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.res_ChangeLeader).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_ChangeLeader.ToString(), _cb);
 
         MessageType messageType = MessageType.req_ChangeLeader;
         ReqChangeLeader req = new ReqChangeLeader();
@@ -393,7 +393,7 @@ public class MClient : Immortal<MClient>
         if (_gc == null || _gc._funSession == null)
             return;
 
-        _recver.AddCBDic(((MessageType)MessageType.res_GetRewardFieldReward).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_GetRewardFieldReward.ToString(), _cb);
         MessageType messageType = MessageType.req_GetRewardFieldReward;
         ReqGetRewardFieldReward req = new ReqGetRewardFieldReward();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -421,7 +421,7 @@ public class MClient : Immortal<MClient>
     /// </summary>
     public void GetTowerOfGodRanking(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_GetTowerOfGodRanking).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_GetTowerOfGodRanking.ToString(), _cb);
         MessageType messageType = MessageType.req_GetTowerOfGodRanking;
         ReqGetTowerOfGodRanking req = new ReqGetTowerOfGodRanking();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -430,7 +430,7 @@ public class MClient : Immortal<MClient>
 
     public void GetGuildTowerRanking(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_GetGuildTowerRanking).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_GetGuildTowerRanking.ToString(), _cb);
         MessageType messageType = MessageType.req_GetGuildTowerRanking;
         ReqGetGuildTowerRanking req = new ReqGetGuildTowerRanking();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -439,7 +439,7 @@ public class MClient : Immortal<MClient>
 
     public void UsePotion(uint ItemId , uint QuickSlot , RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_UsePotion).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_UsePotion.ToString(), _cb);
         MessageType messageType = MessageType.req_UsePotion;
         ReqUsePotion req = new ReqUsePotion();
         req.ItemId = ItemId;
@@ -464,7 +464,7 @@ public class MClient : Immortal<MClient>
 
     public void ItemMaking(uint TableId , uint MakingCount , bool UseCash , RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_ItemMaking).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_ItemMaking.ToString(), _cb);
         MessageType messageType = MessageType.req_ItemMaking;
         ReqItemMaking req = new ReqItemMaking();
         req.MakingTableId = TableId;
@@ -476,7 +476,7 @@ public class MClient : Immortal<MClient>
 
     public void StoreBuy(uint StoreId , RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_StoreBuy).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_StoreBuy.ToString(), _cb);
         MessageType messageType = MessageType.req_StoreBuy;
         ReqStoreBuy req = new ReqStoreBuy();
         req.StoreId = StoreId;
@@ -490,7 +490,7 @@ public class MClient : Immortal<MClient>
     /// </summary>
     public void TowerOfGodStoreBuy(uint StoreId, RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_StoreBuy).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_StoreBuy.ToString(), _cb);
         MessageType messageType = MessageType.req_TowerOfGodStoreBuy;
         ReqTowerOfGodStoreBuy req = new ReqTowerOfGodStoreBuy();
         req.StoreId = StoreId;
@@ -500,7 +500,7 @@ public class MClient : Immortal<MClient>
 
     public void ChangeQuickSlot(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_ChangeQuickSlot).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_ChangeQuickSlot.ToString(), _cb);
         MessageType messageType = MessageType.req_ChangeQuickSlot;
         ReqChangeQuickSlot req = new ReqChangeQuickSlot();
         // Sends the five slots as they currently stand in NetData, so update
@@ -516,7 +516,7 @@ public class MClient : Immortal<MClient>
 
     public void EnterTogetherGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_EnterTogetherGacha).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_EnterTogetherGacha.ToString(), _cb);
         MessageType messageType = MessageType.req_EnterTogetherGacha;
         ReqEnterTogetherGacha req = new ReqEnterTogetherGacha();        
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -538,7 +538,7 @@ public class MClient : Immortal<MClient>
 
     public void GetTogetherGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_GetTogetherGacha).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_GetTogetherGacha.ToString(), _cb);
         MessageType messageType = MessageType.req_GetTogetherGacha;
         ReqGetTogetherGacha req = new ReqGetTogetherGacha();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -547,7 +547,7 @@ public class MClient : Immortal<MClient>
 
     public void SelectUnitGacha(List<uint> SelectUnitId, RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_SelectUnitGacha).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_SelectUnitGacha.ToString(), _cb);
         MessageType messageType = MessageType.req_SelectUnitGacha;
         ReqSelectUnitGacha req = new ReqSelectUnitGacha();
         // Ids are copied in order; duplicates are kept.
@@ -561,7 +561,7 @@ public class MClient : Immortal<MClient>
 
     public void GetSelectUnitGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_GetSelectUnitGacha).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_GetSelectUnitGacha.ToString(), _cb);
         MessageType messageType = MessageType.req_GetSelectUnitGacha;
         ReqGetSelectUnitGacha req = new ReqGetSelectUnitGacha();        
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);
@@ -570,7 +570,7 @@ public class MClient : Immortal<MClient>
 
     public void SelectAddUnitGacha(RecvHandler.MessageHandler _cb)
     {
-        _recver.AddCBDic(((MessageType)MessageType.res_SelectAddUnitGacha).ToString(), _cb);
+        _recver.AddCBDic(MessageType.res_SelectAddUnitGacha.ToString(), _cb);
         MessageType messageType = MessageType.req_SelectAddUnitGacha;
         ReqSelectAddUnitGacha req = new ReqSelectAddUnitGacha();
         FunMessage funmsg = FunapiMessage.CreateFunMessage(req, messageType);

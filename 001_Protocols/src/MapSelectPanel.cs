@@ -377,7 +377,7 @@ public class MapSelectPanel : UIBasePanel
 				{
 					// Unlocked areas range from 178 (255 * 0.7) to 255. Locked areas are a fixed
 					// grey of 100.
-					byte color = (byte)(((byte)(255f * NowPosX)));
+					byte color = (byte)(255f * NowPosX);
 					_MapObjects[i].uiTexture.color = new Color32(color, color, color, 255);
 				}
 				else

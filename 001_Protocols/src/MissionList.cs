@@ -57,7 +57,7 @@ public class MissionList : ListBase<MissionPanel>
 					MissionUIData ItemInfo = new MissionUIData();
 					// Index counts only the cells actually added, so it runs from 0 without gaps.
 					ItemInfo.Index = index;
-					ItemInfo.slotdata = TQuestDic[key] as NetData.QuestData;
+					ItemInfo.slotdata = TQuestDic[key];
 					ItemInfo.parent = this;
 					grid.AddItem(ItemInfo, false);
 					index++;
@@ -80,7 +80,7 @@ public class MissionList : ListBase<MissionPanel>
 				{
 					MissionUIData ItemInfo = new MissionUIData();
 					ItemInfo.Index = guildIndex;
-					ItemInfo.slotdata = TQuestDic[key] as NetData.QuestData;
+					ItemInfo.slotdata = TQuestDic[key];
 					ItemInfo.parent = this;
 					
 					grid.AddItem(ItemInfo, false);
@@ -105,7 +105,7 @@ public class MissionList : ListBase<MissionPanel>
                 {
                     MissionUIData ItemInfo = new MissionUIData();
                     ItemInfo.Index = guildIndex;
-                    ItemInfo.slotdata = TQuestDic[key] as NetData.QuestData;
+                    ItemInfo.slotdata = TQuestDic[key];
                     ItemInfo.parent = this;
 
                     grid.AddItem(ItemInfo, false);
