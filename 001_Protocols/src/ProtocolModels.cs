@@ -58,12 +58,12 @@ public class GemEquip : ProtocolModel { }
 public class GemSellModel : ProtocolModel { }
 public class GetRune : ProtocolModel { }
 public class GuildAttendModel : ProtocolModel { }
-public class GuildBoarInsertdModel : ProtocolModel { }
+public class GuildBoardInsertModel : ProtocolModel { }
 public class GuildBoardModel : ProtocolModel { }
 public class GuildBuffBuyModel : ProtocolModel { }
 public class GuildDefaultModel : ProtocolModel { }
 public class GuildDonateHistoryModel : ProtocolModel { }
-public class GuildExitMode : ProtocolModel { }
+public class GuildExitModel : ProtocolModel { }
 public class GuildInfoModel : ProtocolModel { }
 public class GuildMakeModel : ProtocolModel { }
 public class GuildMemberListModel : ProtocolModel { }

@@ -83,7 +83,7 @@ public class WebSender : Singleton<WebSender>
     /// <summary>
     /// 유저 로그인 요청.
     /// </summary>
-    public void P_USER_LOGIN(string Id, string xingkey, NetCallBack callback = null)
+    public void P_USER_LOGIN(string Id, string xigncodeSeed, NetCallBack callback = null)
     {
         int os_type = 2;
         // As in the join request, an absent stored token is sent as an empty push_token.
@@ -99,7 +99,7 @@ public class WebSender : Singleton<WebSender>
         cmd.Add("login_market_type", market_type);
         cmd.Add("platform_type", platform_type);
         cmd.Add("phone_number", Immortal<NetData>.instance.PhoneNumber);
-        cmd.Add("xigncode_seed", xingkey);// XignCode base64 cookie Value Seed, 구글/애플등 최초 인증 받은 한번만 유효하다.
+        cmd.Add("xigncode_seed", xigncodeSeed);// XignCode base64 cookie Value Seed, 구글/애플등 최초 인증 받은 한번만 유효하다.
         cmd.Add("LangaugeType", (int)GameDefine.LanaugeType);
         // IsNullOrEmpty leaves the key out for both null and empty ad ids.
         if (!string.IsNullOrEmpty(Immortal<NetData>.instance.GoogleAdId))
@@ -717,10 +717,10 @@ public class WebSender : Singleton<WebSender>
     /// <summary>
     /// 우편 장비 수령
     /// </summary>
-    public void P_MAIL_GETEQUIP(List<uint> itemGsn_arr, NetCallBack callback = null)
+    public void P_MAIL_GETEQUIP(List<uint> mailGsn_arr, NetCallBack callback = null)
     {
         cmd.Clear();
-        cmd.Add("mail_gsn_arr", itemGsn_arr);
+        cmd.Add("mail_gsn_arr", mailGsn_arr);
         SendData<MailGetEquip>("/mail/receive/item/random", cmd.ToJson(), callback);
     }
 
@@ -756,10 +756,10 @@ public class WebSender : Singleton<WebSender>
     /// <summary>
     /// 메일 룬 수령
     /// </summary>
-    public void P_MAIL_GET_RUNE(List<uint> itemGsn_arr, NetCallBack callback = null)
+    public void P_MAIL_GET_RUNE(List<uint> mailGsn_arr, NetCallBack callback = null)
     {
         cmd.Clear();
-        cmd.Add("mail_gsn_arr", itemGsn_arr);
+        cmd.Add("mail_gsn_arr", mailGsn_arr);
         SendData<MailGetRune>("/mail/receive/rune/random", cmd.ToJson(), callback);
     }
 
@@ -1117,20 +1117,20 @@ public class WebSender : Singleton<WebSender>
     /// <summary>
     /// 영웅 레벨업
     /// </summary>
-    public void P_UNIT_MAXLEVEL(int idx, NetCallBack callback = null)
+    public void P_UNIT_MAXLEVEL(int pcGsn, NetCallBack callback = null)
     {
         cmd.Clear();
-        cmd.Add("pc_gsn", idx);
+        cmd.Add("pc_gsn", pcGsn);
         SendData<UnitMaxLevel>("/pc/level/max", cmd.ToJson(), callback);
     }
 
     /// <summary>
     /// 영웅 상승
     /// </summary>
-    public void P_UNIT_STARUP(int idx, NetCallBack callback = null)
+    public void P_UNIT_STARUP(int pcGsn, NetCallBack callback = null)
     {
         cmd.Clear();
-        cmd.Add("pc_gsn", idx);
+        cmd.Add("pc_gsn", pcGsn);
         SendData<UnitMaxLevel>("/pc/upstar", cmd.ToJson(), callback);
     }
 
@@ -1597,7 +1597,7 @@ public class WebSender : Singleton<WebSender>
     public void P_GUILD_LEAVE(NetCallBack callback = null)
     {
         cmd.Clear();
-        SendData<GuildExitMode>("/guild/leave", cmd.ToJson(), callback);
+        SendData<GuildExitModel>("/guild/leave", cmd.ToJson(), callback);
     }
 
     /// <summary>
@@ -1704,7 +1704,7 @@ public class WebSender : Singleton<WebSender>
     public void P_GUILD_DELETE(NetCallBack callback = null)
     {
         cmd.Clear();
-        SendData<GuildExitMode>("/guild/delete", cmd.ToJson(), callback);
+        SendData<GuildExitModel>("/guild/delete", cmd.ToJson(), callback);
     }
 
     /// <summary>
@@ -1748,7 +1748,7 @@ public class WebSender : Singleton<WebSender>
         cmd.Clear();
         cmd.Add("title", title);
         cmd.Add("comment", comment);
-        SendData<GuildBoarInsertdModel>("/board/guild/insert", cmd.ToJson(), callback);
+        SendData<GuildBoardInsertModel>("/board/guild/insert", cmd.ToJson(), callback);
     }
 
     /// <summary>

@@ -101,13 +101,13 @@ namespace Protocols
         public const string ITEM_MAKERESULT = "/item/make/result";
         public const string ITEM_MAKEJUST = "/item/make/result/just";
         
-        public const string ITEM_ENCHATN = "/item/force";
+        public const string ITEM_ENCHANT = "/item/force";
         /// <summary>
         /// Callers get the path string, not the constant name. Its spelling "destory" is part of
         /// that value, so respelling it yields a different path. The same holds for "resouce",
         /// "trscend" and "recommand" elsewhere in this class.
         /// </summary>
-        public const string ITEM_DECOMPOSTION = "/item/destory";
+        public const string ITEM_DECOMPOSITION = "/item/destory";
 
         public const string ITEM_MATERIALITEMGET = "/user/material/get";
         public const string ITEM_RESOUCEGET = "/user/resouce/set";
