@@ -142,7 +142,7 @@ public class RealtimeTests : IDisposable
         Assert.Equal((1f, 2f, 3f, 90f), (state.infoPosition.x, state.infoPosition.y, state.infoPosition.z, state.infoPosition.angle));
 
         Client.UseSkill(4, 6, new List<SkillAbility.SkillTargetData> {
-            new SkillAbility.SkillTargetData { Suid = 7, SkillValue = 12.5f, UnitId = 1, SKillId = 2, NotiId = 3, IsCri = true, IsSuccess = true, SkillType = 2 },
+            new SkillAbility.SkillTargetData { Suid = 7, SkillValue = 12.5f, UnitId = 1, SkillId = 2, NotiId = 3, IsCri = true, IsSuccess = true, SkillType = 2 },
             new SkillAbility.SkillTargetData { Suid = 8, SkillValue = 3f } });
         var skill = Req<ReqUseSkill>(2);
         Assert.Equal((4u, 6u), (skill.CasterSuid, skill.SkillRange));

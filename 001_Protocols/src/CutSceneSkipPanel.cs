@@ -6,7 +6,7 @@ public class CutSceneSkipPanel : UIBasePanel
     public GameObject CheckUi;
 
     System.Action SkipCallBack;
-    string skipSaveStatus;
+    string skipPrefsKey;
     float AutoSkipDelay = 2;
     bool isSkipStatus;
     bool Live;
@@ -17,7 +17,7 @@ public class CutSceneSkipPanel : UIBasePanel
         {
             isSkipStatus = !isSkipStatus;
             CheckUi.SetActive(isSkipStatus);
-            PlayerPrefs.SetInt(skipSaveStatus, isSkipStatus ? 1 : 0);
+            PlayerPrefs.SetInt(skipPrefsKey, isSkipStatus ? 1 : 0);
             // Ticking the box ends the cutscene at once; nulling the callback stops Update or Prev
             // from calling it again.
             if (isSkipStatus && SkipCallBack != null)
@@ -32,12 +32,12 @@ public class CutSceneSkipPanel : UIBasePanel
         base.Init();
     }
 
-    public void SetData(string skipSaveStatus, System.Action SkipCallBack)
+    public void SetData(string skipPrefsKey, System.Action SkipCallBack)
     {
-        this.skipSaveStatus = skipSaveStatus;
+        this.skipPrefsKey = skipPrefsKey;
         this.SkipCallBack = SkipCallBack;
         // A key never saved reads as 0, so skipping starts off.
-        isSkipStatus = PlayerPrefs.GetInt(skipSaveStatus) == 1;
+        isSkipStatus = PlayerPrefs.GetInt(skipPrefsKey) == 1;
         CheckUi.SetActive(isSkipStatus);
     }
 

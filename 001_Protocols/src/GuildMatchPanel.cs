@@ -305,9 +305,9 @@ public class GuildMatchPanel : UIBasePanel {
 			}
 		}
 
-		UISprite targetHpSprite = Tid == myTID ? MyAllHpSprite : TargetAllHpSprite;
+		UISprite teamHpSprite = Tid == myTID ? MyAllHpSprite : TargetAllHpSprite;
 		// Team bar is summed HP over summed max HP. For example, 300 / 900 fills 0.33.
-		targetHpSprite.fillAmount = Mathf.Clamp01(tHp / tMaxHp);
+		teamHpSprite.fillAmount = Mathf.Clamp01(tHp / tMaxHp);
 	}
 
 	public void WinCountUpdate(int winCnt, int loseCnt) {

@@ -136,7 +136,7 @@ public class GuildMatchResultPanel : UIBasePanel {
 		
 		RtsCamera rtsCamera = Immortal<CameraManager>.instance.RtsCamera;
 		Vector3 lookAt = new Vector3(0f, -2.9f, 0.0f);
-		Quaternion camRot = Quaternion.Euler(new Vector3(0.0f, 0.0f, 0.0f));
+		Quaternion modelRot = Quaternion.Euler(new Vector3(0.0f, 0.0f, 0.0f));
 
 		rtsCamera.JumpTo(lookAt, true);
 		rtsCamera.Smoothing = false;
@@ -195,7 +195,7 @@ public class GuildMatchResultPanel : UIBasePanel {
 			
 			// 위치, 회전 지정	
 			model.transform.position = temp;
-			model.transform.rotation = camRot;
+			model.transform.rotation = modelRot;
 			
 			if( isSuccess ){
 				StartCoroutine(Unit.VictoryAniUpdate(model, pc.Animator.GetAnimName(eAnimName.Anim_victory), pc.Animator.GetAnimName(eAnimName.Anim_idle)));

@@ -108,7 +108,7 @@ using UnityEngine;
         /// GuildWarRankList.
         /// </summary>
         private GuildPercentContent[] RankGuilds = new GuildPercentContent[11];
-        public bool myrankgo = true;
+        public bool myGuildRankSelected = true;
 
         public UISprite RefreshDirection;
 
@@ -186,7 +186,7 @@ using UnityEngine;
                 RankListPanel.transform.localPosition = pos;
             }
 
-            myrankgo = true;
+            myGuildRankSelected = true;
 
             // When parameters are given, both index 0 and index 1 are read. When none are given,
             // the LandInfo and gdefData from the previous show stay in use.
@@ -391,18 +391,18 @@ using UnityEngine;
             // counts as "mine" too.
             if (_guildRankGo.RankData == null)
             {//내꺼
-                myrankgo = true;
+                myGuildRankSelected = true;
             }
             else
             {
-                myrankgo = _guildRankGo.RankData != null && _guildRankGo.RankData.guild_gsn == Immortal<NetData>.instance.userInfo.join_guild_gsn;
+                myGuildRankSelected = _guildRankGo.RankData != null && _guildRankGo.RankData.guild_gsn == Immortal<NetData>.instance.userInfo.join_guild_gsn;
             }
 
-            uint gsn = myrankgo ? Immortal<NetData>.instance.userInfo.join_guild_gsn : _guildRankGo.RankData.guild_gsn;
-            Labels[(int)labelT.atkGuild].text = myrankgo ? Immortal<NetData>.instance.MyGuildInfoData.guildData.guild_name : _guildRankGo.RankData.guild_name;
+            uint gsn = myGuildRankSelected ? Immortal<NetData>.instance.userInfo.join_guild_gsn : _guildRankGo.RankData.guild_gsn;
+            Labels[(int)labelT.atkGuild].text = myGuildRankSelected ? Immortal<NetData>.instance.MyGuildInfoData.guildData.guild_name : _guildRankGo.RankData.guild_name;
             // The attacker name stays hidden only when viewing your own territory from your own
             // guild's row.
-            AtkGNameGroup.SetActive(!isMyTerr || !myrankgo);
+            AtkGNameGroup.SetActive(!isMyTerr || !myGuildRankSelected);
 
             Singleton<WebSender>.instance.P_GUILD_WAR_OCCUPY_USER(gsn, LandInfo.index,
                 (res2) =>
@@ -424,10 +424,10 @@ using UnityEngine;
 
             Labels[(int)labelT.GuildName].text = gdefData == null ? LowDataMgr.GetLocale(6519).title : gdefData.guild_name;
 
-            LocaleLowData.DataInfo ladd = LowDataMgr.GetLocale(LandInfo.name);
+            LocaleLowData.DataInfo landLocale = LowDataMgr.GetLocale(LandInfo.name);
             Labels[(int)labelT.AreaName].text = string.Format("{1} {0}",
-                ladd.desc,
-                ladd.title);
+                landLocale.desc,
+                landLocale.title);
 
             Labels[(int)labelT.goldV].text = string.Empty;
             Labels[(int)labelT.sappV].text = LandInfo.gSapphire.ToString();

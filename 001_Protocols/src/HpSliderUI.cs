@@ -63,7 +63,7 @@ public class HpSliderUI : MonoBehaviour {
 		tPos.y += height;
 
         // Converting to Vector2 drops depth, so the point maps back at the UI camera's zero depth.
-        Vector2 soultPos = Camera.main.WorldToScreenPoint(tPos);
-		return UICamera.mainCamera.ScreenToWorldPoint(soultPos);
+        Vector2 screenPos = Camera.main.WorldToScreenPoint(tPos);
+		return UICamera.mainCamera.ScreenToWorldPoint(screenPos);
 	}
 }

@@ -231,7 +231,7 @@ public class MClient : Immortal<MClient>
             tempdata.Suid = SkillTargetDatas[i].Suid;
             tempdata.SkillValue = SkillTargetDatas[i].SkillValue;
             tempdata.UnitId = SkillTargetDatas[i].UnitId;
-            tempdata.SkillId = SkillTargetDatas[i].SKillId;
+            tempdata.SkillId = SkillTargetDatas[i].SkillId;
             tempdata.NotiId = SkillTargetDatas[i].NotiId;
             tempdata.IsCritical = SkillTargetDatas[i].IsCri;
             tempdata.IsSuccess = SkillTargetDatas[i].IsSuccess;

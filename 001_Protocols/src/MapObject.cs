@@ -29,19 +29,19 @@ public class MapObject : MonoBehaviour {
 	public void Setup(int idx, UIPanel _panel)
 	{
 		// Area numbers are 1-based, and the stages are filtered by the current difficulty level.
-		List<StageLowData.DataInfo> poll = LowDataMgr.GetStageArea(idx + 1, Immortal<NetData>.instance.SingleStageLevel);
+		List<StageLowData.DataInfo> areaStages = LowDataMgr.GetStageArea(idx + 1, Immortal<NetData>.instance.SingleStageLevel);
 
 		// Setup only ever clears Lock. With an empty list the previous value stays, which is true
 		// for a new object.
-		if(poll.Count > 0)
+		if(areaStages.Count > 0)
 		{
-			NameLabel.text = LowDataMgr.GetLocale(poll[0].AreaName).title;
+			NameLabel.text = LowDataMgr.GetLocale(areaStages[0].AreaName).title;
 
 			if(idx == 0)
 			{
 				Lock = false;
 			}
-			else if (Immortal<NetData>.instance.StageClearList.Count == 0 || poll == null || poll.Count == 0)
+			else if (Immortal<NetData>.instance.StageClearList.Count == 0 || areaStages == null || areaStages.Count == 0)
 			{
 				Lock = true;
 			}
@@ -51,7 +51,7 @@ public class MapObject : MonoBehaviour {
 				// nonzero rank.
 				for (int i = 0; i < Immortal<NetData>.instance.StageClearList.Count; i++)
 				{
-					if (Immortal<NetData>.instance.StageClearList[i].stage_id == LowDataMgr.GetStage(poll[0].stageId).requireStageId && Immortal<NetData>.instance.StageClearList[i].clear_rank != 0)
+					if (Immortal<NetData>.instance.StageClearList[i].stage_id == LowDataMgr.GetStage(areaStages[0].stageId).requireStageId && Immortal<NetData>.instance.StageClearList[i].clear_rank != 0)
 					{
 						Lock = false;
 						break;

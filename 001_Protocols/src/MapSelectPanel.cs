@@ -480,16 +480,16 @@ public class MapSelectPanel : UIBasePanel
 				{
 					// Each dot's stage id is map * 100 + dot + 1, plus 30000 on level 2. For
 					// example, map 3 dot 0 is 301, or 30301 on level 2.
-					int stageLevel = _mapNumber * 100 + i + 1;
+					int stageId = _mapNumber * 100 + i + 1;
 					if(Immortal<NetData>.instance.SingleStageLevel == 2)
 					{
-						stageLevel += 30000;
+						stageId += 30000;
 					}
 					bool activeCheck = false;
 
 					for (int j = 0; j < Immortal<NetData>.instance.StageClearList.Count; j++)
 					{
-						if (Immortal<NetData>.instance.StageClearList[j].stage_id == stageLevel && Immortal<NetData>.instance.StageClearList[j].clear_rank > 0)
+						if (Immortal<NetData>.instance.StageClearList[j].stage_id == stageId && Immortal<NetData>.instance.StageClearList[j].clear_rank > 0)
 						{
 							activeCheck = true;
 							break;

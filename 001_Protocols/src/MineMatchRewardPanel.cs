@@ -103,10 +103,10 @@ public class MineMatchRewardPanel : UIBasePanel
             }
         }
 
-        NetData.DailyTicket teketData = Immortal<NetData>.instance.GetDailyTicket(DailyTicketType.Mine);
-        if (teketData != null)
+        NetData.DailyTicket ticketData = Immortal<NetData>.instance.GetDailyTicket(DailyTicketType.Mine);
+        if (ticketData != null)
         {
-            TicketLbl.text = teketData.daily_ticket_cnt.ToString();
+            TicketLbl.text = ticketData.daily_ticket_cnt.ToString();
         }
         else
         {
@@ -162,12 +162,12 @@ public class MineMatchRewardPanel : UIBasePanel
 
         // Removes an earlier spawned model, which carries Unity's "(Clone)" suffix, before a new
         // one is placed. The break means only the first match found is removed.
-        var trrrr = ModelParent.GetComponentsInChildren<Transform>(true);
-        for (int i = 0; i < trrrr.Length; i++)
+        var slotChildren = ModelParent.GetComponentsInChildren<Transform>(true);
+        for (int i = 0; i < slotChildren.Length; i++)
         {
-            if (trrrr[i].name.Contains("(Clone)"))
+            if (slotChildren[i].name.Contains("(Clone)"))
             {
-                GameObject.DestroyImmediate(trrrr[i].gameObject);
+                GameObject.DestroyImmediate(slotChildren[i].gameObject);
                 break;
             }
         }

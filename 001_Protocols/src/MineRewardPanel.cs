@@ -117,12 +117,12 @@ public class MineRewardPanel : UIBasePanel
             = MathHelper.ClassimgToSring(LowDataMgr.GetUnitData(unitdata.pc_id).profession);
 
         // Only the first "(Clone)" model under the slot is removed before the new one is placed.
-        var trrrr = ModelParent.GetComponentsInChildren<Transform>(true);
-        for (int i = 0; i < trrrr.Length; i++)
+        var slotChildren = ModelParent.GetComponentsInChildren<Transform>(true);
+        for (int i = 0; i < slotChildren.Length; i++)
         {
-            if (trrrr[i].name.Contains("(Clone)"))
+            if (slotChildren[i].name.Contains("(Clone)"))
             {
-                GameObject.DestroyImmediate(trrrr[i].gameObject);
+                GameObject.DestroyImmediate(slotChildren[i].gameObject);
                 break;
             }
         }

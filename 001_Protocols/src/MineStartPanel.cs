@@ -49,9 +49,8 @@ public class MineStartPanel : UIBasePanel
         UIEventListener.Get(trn.FindElement("SeachButton")).onClick = sender =>
         {
             // The price depends on how many matches have already been made (MineMatchCount).
-            uint rubyCost = (uint)LowDataMgr.GetBuildMineMatchPrice(Immortal<NetData>.instance.MineMatchCount);
-            uint ruby = 1u;
-            uint more = UIHelper.GetDeficiencyCostValue(ruby, rubyCost);
+            uint goldCost = (uint)LowDataMgr.GetBuildMineMatchPrice(Immortal<NetData>.instance.MineMatchCount);
+            uint more = UIHelper.GetDeficiencyCostValue((uint)BUYCOST_TYPE_CODE.GOLD, goldCost);
             // Any shortfall opens a popup that offers the gold shop and returns without starting
             // the match.
             if (more > 0)

@@ -169,11 +169,11 @@ public class RelayStoreObject : MonoBehaviour
                     if(StoreData.buyCostType == (ushort)BUYCOST_TYPE_CODE.RECEIPT)
                     {
                         // iOS builds use iOSproductId; other builds use productId.
-                        UIHelper.Payment(StoreData.storeId, GameDefine.MaketType == eMaketType.IOS ? StoreData.iOSproductId : StoreData.productId, StoreData, (bool Endvalue) => 
+                        UIHelper.Payment(StoreData.storeId, GameDefine.MaketType == eMaketType.IOS ? StoreData.iOSproductId : StoreData.productId, StoreData, (bool paid) => 
                         { 
                             BuyReady = false;
                             // On failure only BuyReady is reset, so the offer can be tried again.
-                            if (Endvalue)
+                            if (paid)
                             {
                                 Singleton<EventListner>.instance.TriggerEvent("OnNewMailCheck");
                                 Immortal<UIMgr>.instance.OpenToastPanel(LowDataMgr.GetLocale(2500).desc, 1f);

@@ -15,7 +15,7 @@ public class SkillAbility
         public uint Suid;
         public float SkillValue;
         public uint UnitId;
-        public uint SKillId;
+        public uint SkillId;
         public uint NotiId;
         public bool IsSuccess;
         public bool IsCri;
@@ -25,12 +25,12 @@ public class SkillAbility
         {
         }
 
-        public SkillTargetData(uint _Suid, float _SkillValue, uint _UnitId, uint _SKillId, uint _NotiId, bool _IsSuccess, bool _IsCri = false, int _SkillType = 1)
+        public SkillTargetData(uint _Suid, float _SkillValue, uint _UnitId, uint _SkillId, uint _NotiId, bool _IsSuccess, bool _IsCri = false, int _SkillType = 1)
         {
             Suid = _Suid;
             SkillValue = _SkillValue;
             UnitId = _UnitId;
-            SKillId = _SKillId;
+            SkillId = _SkillId;
             NotiId = _NotiId;
             IsSuccess = _IsSuccess;
             IsCri = _IsCri;

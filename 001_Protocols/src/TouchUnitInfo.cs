@@ -10,7 +10,7 @@ public class TouchUnitInfo : MonoBehaviour
     public static System.Action SetDataCall;
     public static bool NotUnitManager = false;
 
-    static Task _tack;
+    static Task _holdTask;
 
     public static float time;
     static UIEventListener.BoolDelegate evi;
@@ -39,14 +39,14 @@ public class TouchUnitInfo : MonoBehaviour
             if (detailOpenCheck != null && detailOpenCheck.activeSelf)
                 return;
 
-            // Any earlier timer left in _tack is replaced, not stopped.
-            _tack = new Task(ShowInfo(bpress, slot));
+            // Any earlier timer left in _holdTask is replaced, not stopped.
+            _holdTask = new Task(ShowInfo(bpress, slot));
         }
         else
         {
             // Releasing before the threshold stops the timer, so no panel opens.
-            if (_tack != null)
-                _tack.Stop();
+            if (_holdTask != null)
+                _holdTask.Stop();
         }
     }
 
