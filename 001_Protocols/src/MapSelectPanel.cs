@@ -56,7 +56,7 @@ public class MapSelectPanel : UIBasePanel
         UIEventListener.Get(QuestionBtn).onClick =
 		(sender) =>
 		{
-		    UIMgr.GoToGameOption(3, 1);
+		    UIMgr.GoToGameOption((int)OptionTab.Help, 1);
 		};
 
 		UIEventListener.Get(StageLevelBtn).onClick =

@@ -67,7 +67,7 @@ public class MineStartPanel : UIBasePanel
 
         UIEventListener.Get(QuestionBtn).onClick = sender =>
         {
-            UIMgr.GoToGameOption(3, 2);
+            UIMgr.GoToGameOption((int)OptionTab.Help, 2);
         };
 
         _UICameraEvent = gameObject.AddComponent<UICameraEvent>();

@@ -31,7 +31,7 @@ public class RaidPanel : UIBasePanel
 		};
 
 		UIEventListener.Get(QuestionBtn).onClick = delegate (GameObject sender) {
-			UIMgr.GoToGameOption (3, 2);
+			UIMgr.GoToGameOption ((int)OptionTab.Help, 2);
 		};
 
 		secretAliveTime = LowDataMgr.GetConfigValue ("SecretDungeon_Time");

@@ -204,7 +204,7 @@ public class SkillAbility
                 range = (ushort)(_ability.radius + LowDataMgr.GetSkillAction(_ability.unitIdx, (int)_ability.skillIdx).range);
             }
 
-            if (_ability.skillType == 2)
+            if ((SkillType)_ability.skillType == SkillType.Projecttile)
             {
                 // Adds twice the range to itself, tripling it before the target search: 10 becomes
                 // 30. The result is cast back to ushort.
@@ -258,8 +258,8 @@ public class SkillAbility
             }
 
             int remainCount = targetCount;
-            // For skillType 5 the cap comes from eCount instead, and targetCount is ignored.
-            if (_ability.skillType == 5)
+            // For effect skills the cap comes from eCount instead, and targetCount is ignored.
+            if ((SkillType)_ability.skillType == SkillType.EffectSkill)
             {
                 remainCount = _ability.eCount;
             }
@@ -585,9 +585,9 @@ public class SkillAbility
                     _Target.CharInfo.BuffValue[buffType] -= _affectValue;
                 }
 
-                // For buff type 109 the attack animation speed is reset from the updated AtkSpeed,
+                // For AttackSpeed buffs the attack animation speed is reset from the updated AtkSpeed,
                 // on both apply and removal.
-                if (_info.buffType == 109)
+                if (buffType == BuffType.AttackSpeed)
                 {
                     AnimationUtil.SetAnimationSpeed(_Target.Animation, _Target.CharInfo.AtkSpeed, _Target.CharInfo.GetAttackAnims());
                 }
@@ -772,7 +772,7 @@ public class SkillAbility
                     _Target.CharInfo.BuffValue[buffType] -= _affectValue;
                 }
 
-                if (_info.buffType == 109)
+                if (buffType == BuffType.AttackSpeed)
                 {
                     AnimationUtil.SetAnimationSpeed(_Target.Animation, _Target.CharInfo.AtkSpeed, _Target.CharInfo.GetAttackAnims());
                 }
