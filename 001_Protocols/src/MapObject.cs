@@ -31,8 +31,7 @@ public class MapObject : MonoBehaviour {
 		// Area numbers are 1-based, and the stages are filtered by the current difficulty level.
 		List<StageLowData.DataInfo> areaStages = LowDataMgr.GetStageArea(idx + 1, Immortal<NetData>.instance.SingleStageLevel);
 
-		// Setup only ever clears Lock. With an empty list the previous value stays, which is true
-		// for a new object.
+		// With an empty list Lock keeps its previous value, which is true for a new object.
 		if(areaStages.Count > 0)
 		{
 			NameLabel.text = LowDataMgr.GetLocale(areaStages[0].AreaName).title;

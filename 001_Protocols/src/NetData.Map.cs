@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// What the stage map, the raid screen and the unit slots read: stage clears and the chosen
 /// difficulty, the hot time, raid tickets and energy with their refill timers, the secret
-/// dungeon's opening, and the player's units. Timer moments are on the engine clock (Time.time).
+/// dungeon's opening, and the player's units. Timer moments are on the engine clock (Time.time);
+/// the hot time's are Unix seconds.
 /// </summary>
 public partial class NetData
 {

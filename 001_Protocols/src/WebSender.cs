@@ -312,7 +312,7 @@ public class WebSender : Singleton<WebSender>
         // 0, 0, 40} becomes {12, 40} both in this request and at the caller. A null list skips the
         // filter and is added to the body as null.
         if (pcGsnList != null)
-            //#397193 start 요청에 0번 id 제외
+            //start 요청에 0번 id 제외
             pcGsnList.RemoveAll(delegate (uint gsn) { return gsn == 0; });
 
         cmd.Clear();

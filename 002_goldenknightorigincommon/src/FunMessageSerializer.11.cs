@@ -420,9 +420,9 @@ public sealed partial class FunMessageSerializer : global::ProtoBuf.Meta.TypeMod
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(goldenknightorigin_messages.ReqPosUpdate), ((object)message).GetType());
         }
-        // Suid is field 1 in this message while the position is field 2, the reverse of neither
-        // field order in ReqPositionUpdate. Readers match by number, not by position in the
-        // stream.
+        // Suid is field 1 in this message and the position field 2, whereas ReqPositionUpdate has
+        // the position as field 1 and Angle as field 2. Readers match by number, not by position
+        // in the stream.
         if (message.SuidSpecified)
         {
             uint suid = message.Suid;

@@ -21,10 +21,10 @@ public sealed partial class FunMessageSerializer : TypeModel {
     /// </summary>
     static FunMessageSerializer() {
         // The indices run from 0 with no gaps and are unique. A type's number is its position in
-        // this list. That list is sorted by full type name with an ordinal comparison. This is why
+        // this list. That list is sorted by full type name, ignoring case. This is why
         // ReqPositionUpdate (90) comes before ReqPosUpdate (91): at the first differing character,
-        // 'i' sorts below 'U'. Nested enums follow their parent type directly, for example
-        // MulticastMessage at 5 and its ErrorCode at 6. The precompiled read and write code
+        // 'i' sorts below 'u'. Nested enums follow their parent type directly, for example
+        // FunMulticastMessage at 5 and its ErrorCode at 6. The precompiled read and write code
         // dispatches on these numbers, so the table and that code must stay in step. Inserting a
         // type in the middle shifts every later index by one.
         knownTypes.Add(typeof(funapi.management.maintenance_message.MaintenanceMessage), 0);
@@ -33,10 +33,6 @@ public sealed partial class FunMessageSerializer : TypeModel {
         knownTypes.Add(typeof(funapi.service.multicast_message.FunChatMessage), 3);
         knownTypes.Add(typeof(funapi.service.multicast_message.FunMulticastChannelListMessage), 4);
         knownTypes.Add(typeof(funapi.service.multicast_message.FunMulticastMessage), 5);
-        // The 'e' prefix is lowercase, so the ordinal sort puts eStageType, eUnitState and
-        // eUnitType after EnemyStatUpdatePacketData. An ordinal comparison sorts 'E' before 'e'.
-        // Use the same comparison when placing a new type, or its index will land in the wrong
-        // spot.
         knownTypes.Add(typeof(funapi.service.multicast_message.FunMulticastMessage.ErrorCode), 6);
         knownTypes.Add(typeof(funapi.service.redirect_message.FunDedicatedServerMesseage), 7);
         knownTypes.Add(typeof(funapi.service.redirect_message.FunDedicatedServerRedirectMessage), 8);
@@ -52,6 +48,9 @@ public sealed partial class FunMessageSerializer : TypeModel {
         knownTypes.Add(typeof(goldenknightorigin_common.ContentsSaveHpData), 18);
         knownTypes.Add(typeof(goldenknightorigin_common.EnemyInfo), 19);
         knownTypes.Add(typeof(goldenknightorigin_common.EnemyStatUpdatePacketData), 20);
+        // Case is ignored, so the lowercase 'e' prefix puts eStageType, eUnitState and eUnitType
+        // right after EnemyStatUpdatePacketData. Use the same comparison when placing a new type,
+        // or its index will land in the wrong spot.
         knownTypes.Add(typeof(goldenknightorigin_common.eStageType), 21);
         knownTypes.Add(typeof(goldenknightorigin_common.eUnitState), 22);
         knownTypes.Add(typeof(goldenknightorigin_common.eUnitType), 23);

@@ -608,9 +608,8 @@ public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
     return obj;
   }
   /// <summary>
-  /// Each AbilityType has a fixed wire code, and the codes are not contiguous. Requests use the 101
-  /// to 130 range plus 900 and 901, notifications use 205 to 300, and entity notifications use
-  /// 10001 and 10002. For example, WORLD_JUTE_FEED_REQ is 120 and WORLD_JUTE_BACK_REQ is 130.
+  /// Each AbilityType has a fixed wire code, and the codes are not contiguous: 101 to 118, 120,
+  /// 130, 205, 251 to 258, 271 to 278, 300, 900, 901, 10001 and 10002.
   /// </summary>
   private static void Write(goldenknightorigin_common.AbilityType obj, ProtoBuf.ProtoWriter writer) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -22,8 +22,7 @@ using goldenknightorigin_common;
 public sealed partial class FunMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Maps a raw wire integer to an AbilityType. Codes are sparse, with gaps between 118 and 120,
-    /// between 130 and 205, and between 300 and 10001, so the enum's numeric values cannot be cast
-    /// directly. Any code without a case here throws, so a new ability code sent by a peer fails
+    /// between 130 and 205, and between 300 and 10001. Any code without a case here throws, so a new ability code sent by a peer fails
     /// the whole message until a case is added.
     /// </summary>
     private static goldenknightorigin_common.AbilityType Read(goldenknightorigin_common.AbilityType instance, ProtoBuf.ProtoReader source) {

@@ -177,8 +177,7 @@
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var __value = Read(__obj, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        // Read never returns null, so this guard only keeps the existing reference
-                        // when nothing new was produced.
+                        // Read always returns an instance; the check only guards the assignment.
                         if (__value != null) obj.MyRankingData = __value;
                     }
                         break;
@@ -205,8 +204,7 @@
                             var __item = global::FunMessageSerializer.Read((goldenknightorigin_common.GuildTowerRankingInfo) null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // The list is only written back to the object if it was already
-                            // non-null. A list created on the line above is filled here but is not
-                            // stored anywhere in the shown code.
+                            // non-null. A list created above is filled here and then dropped.
                             listGuildTowerRankingInfo.Add(__item);
                         }
                         while (source.TryReadFieldHeader(listGuildTowerRankingInfoFieldNumber));

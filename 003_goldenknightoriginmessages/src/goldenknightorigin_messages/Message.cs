@@ -422,8 +422,8 @@ namespace goldenknightorigin_messages {
 
 	#region NotiRespawnMonster
 	/// <summary>
-	/// Respawn notice with two independent repeated fields. The shown code does not tie their
-	/// lengths or order to each other.
+	/// Respawn notice with two independent repeated fields. Nothing ties their lengths or order to
+	/// each other.
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name = @"NotiRespawnMonster")]
 	public class NotiRespawnMonster : global::ProtoBuf.IExtensible

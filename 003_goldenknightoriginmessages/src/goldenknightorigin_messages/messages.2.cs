@@ -43,7 +43,7 @@ namespace goldenknightorigin_messages {
     {
       get { return _ItemType != null; }
       // The setter acts only when the requested state differs from the current one. Setting true
-      // on an absent field stores the default, so ItemCount goes from null to 0 and 0 is then
+      // on an absent field stores the default, so ItemType goes from null to 0 and 0 is then
       // written. Setting false stores null. Setting the same state twice does nothing.
       set { if (value == (_ItemType == null)) _ItemType = value ? this.ItemType : (uint?)null; }
     }
