@@ -12,12 +12,12 @@
             int value = source.ReadInt32();
             switch (value)
             {
-                case 0: val = (global::goldenknightorigin_common.eStageType)0; break;
-                case 1: val = (global::goldenknightorigin_common.eStageType)1; break;
-                case 2: val = (global::goldenknightorigin_common.eStageType)2; break;
-                case 3: val = (global::goldenknightorigin_common.eStageType)3; break;
-                case 4: val = (global::goldenknightorigin_common.eStageType)4; break;
-                case 5: val = (global::goldenknightorigin_common.eStageType)5; break;
+                case 0: val = global::goldenknightorigin_common.eStageType.TOWN; break;
+                case 1: val = global::goldenknightorigin_common.eStageType.COLOSSEUM; break;
+                case 2: val = global::goldenknightorigin_common.eStageType.GUILD_TOWN; break;
+                case 3: val = global::goldenknightorigin_common.eStageType.REWARDFIELD; break;
+                case 4: val = global::goldenknightorigin_common.eStageType.TOWER_OF_GOD; break;
+                case 5: val = global::goldenknightorigin_common.eStageType.GUILD_TOWER; break;
                 default: source.ThrowEnumException(typeof(goldenknightorigin_common.eStageType), value); break;
             }
             return val;
@@ -32,16 +32,16 @@
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
              {
-                case (global::goldenknightorigin_common.eUnitState)0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)3: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)8: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)18: global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)4: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)7: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)10: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)14: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)16: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
-                case (global::goldenknightorigin_common.eUnitState)6: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Idle: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Move: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_MoveToNext: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_AttackReady: global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Attack: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Skill: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Stun: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Dying: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Dodge: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+                case global::goldenknightorigin_common.eUnitState.UnitState_Dash: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
             }
         }
@@ -54,16 +54,16 @@
             int value = source.ReadInt32();
             switch (value)
             {
-                case 0: val = (global::goldenknightorigin_common.eUnitState)0; break;
-                case 3: val = (global::goldenknightorigin_common.eUnitState)3; break;
-                case 8: val = (global::goldenknightorigin_common.eUnitState)8; break;
-                case 18: val = (global::goldenknightorigin_common.eUnitState)18; break;
-                case 4: val = (global::goldenknightorigin_common.eUnitState)4; break;
-                case 7: val = (global::goldenknightorigin_common.eUnitState)7; break;
-                case 10: val = (global::goldenknightorigin_common.eUnitState)10; break;
-                case 14: val = (global::goldenknightorigin_common.eUnitState)14; break;
-                case 16: val = (global::goldenknightorigin_common.eUnitState)16; break;
-                case 6: val = (global::goldenknightorigin_common.eUnitState)6; break;
+                case 0: val = global::goldenknightorigin_common.eUnitState.UnitState_Idle; break;
+                case 3: val = global::goldenknightorigin_common.eUnitState.UnitState_Move; break;
+                case 8: val = global::goldenknightorigin_common.eUnitState.UnitState_MoveToNext; break;
+                case 18: val = global::goldenknightorigin_common.eUnitState.UnitState_AttackReady; break;
+                case 4: val = global::goldenknightorigin_common.eUnitState.UnitState_Attack; break;
+                case 7: val = global::goldenknightorigin_common.eUnitState.UnitState_Skill; break;
+                case 10: val = global::goldenknightorigin_common.eUnitState.UnitState_Stun; break;
+                case 14: val = global::goldenknightorigin_common.eUnitState.UnitState_Dying; break;
+                case 16: val = global::goldenknightorigin_common.eUnitState.UnitState_Dodge; break;
+                case 6: val = global::goldenknightorigin_common.eUnitState.UnitState_Dash; break;
                 default: source.ThrowEnumException(typeof(goldenknightorigin_common.eUnitState), value); break;
             }
             return val;
@@ -77,9 +77,9 @@
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
              {
-                case (global::goldenknightorigin_common.eUnitType)1: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case (global::goldenknightorigin_common.eUnitType)2: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case (global::goldenknightorigin_common.eUnitType)3: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::goldenknightorigin_common.eUnitType.Unit: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::goldenknightorigin_common.eUnitType.Npc: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::goldenknightorigin_common.eUnitType.Boss: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
             }
         }
@@ -88,9 +88,9 @@
             int value = source.ReadInt32();
             switch (value)
             {
-                case 1: val = (global::goldenknightorigin_common.eUnitType)1; break;
-                case 2: val = (global::goldenknightorigin_common.eUnitType)2; break;
-                case 3: val = (global::goldenknightorigin_common.eUnitType)3; break;
+                case 1: val = global::goldenknightorigin_common.eUnitType.Unit; break;
+                case 2: val = global::goldenknightorigin_common.eUnitType.Npc; break;
+                case 3: val = global::goldenknightorigin_common.eUnitType.Boss; break;
                 default: source.ThrowEnumException(typeof(goldenknightorigin_common.eUnitType), value); break;
             }
             return val;
@@ -356,16 +356,16 @@
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
              {
-                case (global::goldenknightorigin_common.NetError)0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                // The enum's negative members are written as their signed values, so 4294967295
-                // cast to int goes out as -1. protobuf-net writes a negative int32 as a ten-byte
-                // varint, so these codes cost more bytes on the wire than 0 or 9999.
-                case (global::goldenknightorigin_common.NetError)unchecked((int)4294967295): global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest); break;
-                case (global::goldenknightorigin_common.NetError)unchecked((int)4294967294): global::ProtoBuf.ProtoWriter.WriteInt32(-2, dest); break;
-                case (global::goldenknightorigin_common.NetError)unchecked((int)4294967293): global::ProtoBuf.ProtoWriter.WriteInt32(-3, dest); break;
-                case (global::goldenknightorigin_common.NetError)unchecked((int)4294967292): global::ProtoBuf.ProtoWriter.WriteInt32(-4, dest); break;
-                case (global::goldenknightorigin_common.NetError)unchecked((int)4294967291): global::ProtoBuf.ProtoWriter.WriteInt32(-5, dest); break;
-                case (global::goldenknightorigin_common.NetError)9999: global::ProtoBuf.ProtoWriter.WriteInt32(9999, dest); break;
+                case global::goldenknightorigin_common.NetError.Error_None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                // The enum's negative members are written as their signed values.
+                // protobuf-net writes a negative int32 as a ten-byte varint, so these codes cost
+                // more bytes on the wire than 0 or 9999.
+                case global::goldenknightorigin_common.NetError.GameServerError: global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest); break;
+                case global::goldenknightorigin_common.NetError.DBError: global::ProtoBuf.ProtoWriter.WriteInt32(-2, dest); break;
+                case global::goldenknightorigin_common.NetError.RedisError: global::ProtoBuf.ProtoWriter.WriteInt32(-3, dest); break;
+                case global::goldenknightorigin_common.NetError.ClientNotData: global::ProtoBuf.ProtoWriter.WriteInt32(-4, dest); break;
+                case global::goldenknightorigin_common.NetError.ChangeDay: global::ProtoBuf.ProtoWriter.WriteInt32(-5, dest); break;
+                case global::goldenknightorigin_common.NetError.CantPlayTheGame: global::ProtoBuf.ProtoWriter.WriteInt32(9999, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
             }
         }
@@ -374,16 +374,16 @@
             int value = source.ReadInt32();
             switch (value)
             {
-                case 0: val = (global::goldenknightorigin_common.NetError)0; break;
-                // The signed wire value -1 maps back to the member whose unsigned form is
-                // 4294967295, the same bit pattern the writer sends. The pairs in the reader and
-                // the writer must stay matched, or an error code will not survive a round trip.
-                case -1: val = unchecked((global::goldenknightorigin_common.NetError)4294967295u); break;
-                case -2: val = unchecked((global::goldenknightorigin_common.NetError)4294967294u); break;
-                case -3: val = unchecked((global::goldenknightorigin_common.NetError)4294967293u); break;
-                case -4: val = unchecked((global::goldenknightorigin_common.NetError)4294967292u); break;
-                case -5: val = unchecked((global::goldenknightorigin_common.NetError)4294967291u); break;
-                case 9999: val = (global::goldenknightorigin_common.NetError)9999; break;
+                case 0: val = global::goldenknightorigin_common.NetError.Error_None; break;
+                // The signed wire values map back to the negative members the writer sends. The
+                // pairs in the reader and the writer must stay matched, or an error code will not
+                // survive a round trip.
+                case -1: val = global::goldenknightorigin_common.NetError.GameServerError; break;
+                case -2: val = global::goldenknightorigin_common.NetError.DBError; break;
+                case -3: val = global::goldenknightorigin_common.NetError.RedisError; break;
+                case -4: val = global::goldenknightorigin_common.NetError.ClientNotData; break;
+                case -5: val = global::goldenknightorigin_common.NetError.ChangeDay; break;
+                case 9999: val = global::goldenknightorigin_common.NetError.CantPlayTheGame; break;
                 default: source.ThrowEnumException(typeof(goldenknightorigin_common.NetError), value); break;
             }
             return val;
