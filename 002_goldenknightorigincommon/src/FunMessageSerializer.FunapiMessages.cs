@@ -911,21 +911,20 @@ public sealed partial class FunMessageSerializer : TypeModel
             {
                 ProtoReader.NoteObject(obj = new funapi.service.redirect_message.FunDedicatedServerMesseage(), reader);
             }
-            var extendedValue = (funapi.service.redirect_message.FunDedicatedServerRedirectMessage)obj.redirect;
-            var tmp = ProtoReader.StartSubItem(reader);
+            var redirect = obj.redirect;
+            var token = ProtoReader.StartSubItem(reader);
             {
                 // The existing redirect is passed in, so a second field-1 record merges into it
                 // field by field instead of replacing it. When redirect is null, the nested Read
                 // creates a new object.
-                var typedRes = Read((funapi.service.redirect_message.FunDedicatedServerRedirectMessage)extendedValue, reader);
-                extendedValue = typedRes;
+                redirect = Read(redirect, reader);
             }
-            ProtoReader.EndSubItem(tmp, reader);
+            ProtoReader.EndSubItem(token, reader);
             // The nested Read always returns an instance, so in practice this check only guards
             // the assignment.
-            if (extendedValue != null)
+            if (redirect != null)
             {
-                obj.redirect = extendedValue;
+                obj.redirect = redirect;
             }
             break;
         default:
