@@ -170,31 +170,31 @@ public class GuildMatchResultPanel : UIBasePanel {
 				
 			// 스케일 맞추기
 			model.transform.localScale = pc.Model.Main.transform.localScale;
-			Vector3 temp = lookAt;
+			Vector3 slotPos = lookAt;
 			// Slot 0 is at the centre. Slots 1 and 2 sit 2.5 to each side and 1 back; slots 3 and
 			// 4 sit 5 to each side and 2 back, forming a V.
 			switch(i)
 			{
 			case 1:	
-				temp.x += 2.5f;
-				temp.z += -1.0f;
+				slotPos.x += 2.5f;
+				slotPos.z += -1.0f;
 				break;
 			case 2:
-				temp.x += -2.5f;
-				temp.z += -1.0f;
+				slotPos.x += -2.5f;
+				slotPos.z += -1.0f;
 				break;
 			case 3:
-				temp.x += 5.0f;
-				temp.z += -2.0f;
+				slotPos.x += 5.0f;
+				slotPos.z += -2.0f;
 				break;
 			case 4:
-				temp.x += -5.0f;
-				temp.z += -2.0f;
+				slotPos.x += -5.0f;
+				slotPos.z += -2.0f;
 				break;
 			}
 			
 			// 위치, 회전 지정	
-			model.transform.position = temp;
+			model.transform.position = slotPos;
 			model.transform.rotation = modelRot;
 			
 			if( isSuccess ){

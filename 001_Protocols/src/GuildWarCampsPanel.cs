@@ -94,8 +94,8 @@ using UnityEngine;
 
         private SpringPanel rankSp;
         private UIPanel RankListPanel;
-        private Vector2 offset = new Vector2(0f, -239f);
-        private Vector3 pos = new Vector3(489f, 235f, 0);
+        private Vector2 rankListClipOffset = new Vector2(0f, -239f);
+        private Vector3 rankListPos = new Vector3(489f, 235f, 0);
 
         private bool isMyTerr;
 
@@ -182,8 +182,8 @@ using UnityEngine;
             {
                 // Resets the rank list scroll each time the panel is shown. The spring is disabled
                 // first so it does not pull the list elsewhere.
-                RankListPanel.clipOffset = offset;
-                RankListPanel.transform.localPosition = pos;
+                RankListPanel.clipOffset = rankListClipOffset;
+                RankListPanel.transform.localPosition = rankListPos;
             }
 
             myGuildRankSelected = true;
@@ -405,9 +405,9 @@ using UnityEngine;
             AtkGNameGroup.SetActive(!isMyTerr || !myGuildRankSelected);
 
             Singleton<WebSender>.instance.P_GUILD_WAR_OCCUPY_USER(gsn, LandInfo.index,
-                (res2) =>
+                (res) =>
                 {
-                    if ((string)res2["ecode"] != "0")
+                    if ((string)res["ecode"] != "0")
                     {
                         return;
                     }

@@ -37,17 +37,17 @@ public class MaterialItemSlot : MonoBehaviour
         ItemIcon.MakePixelPerfect();
     }
 
-    public void SetSelect(bool type)
+    public void SetSelect(bool selected)
     {
-        SelectPanel.SetActive(type);
+        SelectPanel.SetActive(selected);
     }
 
-    public void SetAllActive(bool type)
+    public void SetAllActive(bool active)
     {
-        SelectPanel.SetActive(type);
-        ItemIcon.gameObject.SetActive(type);
-        BackGround.SetActive(type);
-        CountLabel.gameObject.SetActive(type);
+        SelectPanel.SetActive(active);
+        ItemIcon.gameObject.SetActive(active);
+        BackGround.SetActive(active);
+        CountLabel.gameObject.SetActive(active);
     }
 
     public void Setup(NetData.MaterialItemData data)
