@@ -416,8 +416,8 @@ public class MClient : Immortal<MClient>
     }
 
     /// <summary>
-    /// Like the shop, crafting and gacha requests below, this has no null check on _gc and relies
-    /// on an open connection.
+    /// Like the requests below except AddHp and ExitTogetherGacha, this has no null check on _gc
+    /// and relies on an open connection.
     /// </summary>
     public void GetTowerOfGodRanking(RecvHandler.MessageHandler _cb)
     {
